@@ -1,0 +1,26 @@
+using System;
+using System.Windows.Forms;
+using System.IO;
+
+namespace _485_Configuration_Application
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            String theDir = Directory.GetCurrentDirectory();
+            // The native library search path is set to the working directory before loadDefaults
+            // and the form are created, since both may depend on it.
+            MXDEntry.SetDllDirectory(theDir);
+            ActiveConfig.loadDefaults();
+            ConfigForm mainForm = new ConfigForm();
+            Application.Run(mainForm);
+        }
+    }
+}

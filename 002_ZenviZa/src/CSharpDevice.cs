@@ -1,0 +1,62 @@
+using System;
+using System.IO.Ports;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace ZenviZa {
+    /// <summary>
+    /// Base for a connected printer; subclasses supply the transport, and keepReading with
+    /// readThread let connectAndRead keep a background reader running.
+    /// </summary>
+    public abstract class Device {
+        public static IXLATOConfigurationForm configForm;
+        protected Exception mostRecentException;
+        protected bool keepReading;
+        protected Thread readThread;
+
+        public abstract bool send(byte[] toSend);
+        protected abstract byte[] read();
+        public abstract void connectAndRead();
+        public abstract bool isConnected();
+        public abstract void closeConnection();
+        /// <summary>
+        /// Hands the stored error to the caller once and clears it, so a second call returns null
+        /// until a new error is recorded; read and clear are not locked together.
+        /// </summary>
+        public Exception consumeMostRecentException() {
+            Exception returnable = mostRecentException;
+            mostRecentException = null;
+            return returnable;
+        }
+        public abstract string getName();
+    }
+
+    internal class RaltefenStrings {
+        public RaltefenStrings() {
+            //no-op
+        }
+        /// <summary>
+        /// Reply texts from the printer firmware, compared against incoming text; spacing must stay
+        /// exact.
+        /// </summary>
+        public static string micBadParamSet = "*MXS -  Bad Param Set";
+        public static string micBadFactoryParam = "*MXF - Bad Param Set";
+        public static string micInvalidParam = "Invalid Command:  Bad Param Set";
+        public static string micInvalidFactoryParam = "Invalid Command:  Param May Only Be Set In Factory";
+        public static string micFactoryLevelAlert = "*MXS -  Param May Only Be Set In Factory";
+        public static string micIndexNotFound = "*MXS -  Param Index Not Found";
+
+        public static string micParameterEntryValue = "VALUE>";
+
+        public static string micResetString = "*MXZ - Resetting the printer";
+
+        /// <summary>
+        /// Shared prefix of the parameter replies above, so it also matches those error texts.
+        /// </summary>
+        public static string micParameterString = "*MXS";
+
+        public static string micSavingSystemParameterString = "*MXW - Saving system parameters";
+
+        public static string micSystemParameterSaveSuccessfulString = "*MXW - Config Saved";
+    }
+}
