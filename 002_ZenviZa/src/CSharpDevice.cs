@@ -8,17 +8,7 @@ namespace ZenviZa {
     /// Base for a connected printer; subclasses supply the transport, and keepReading with
     /// readThread let connectAndRead keep a background reader running.
     /// </summary>
-    public abstract class Device {
-        public static IXLATOConfigurationForm configForm;
-        protected Exception mostRecentException;
-        protected bool keepReading;
-        protected Thread readThread;
-
-        public abstract bool send(byte[] toSend);
-        protected abstract byte[] read();
-        public abstract void connectAndRead();
-        public abstract bool isConnected();
-        public abstract void closeConnection();
+    public abstract partial class Device {
         /// <summary>
         /// Hands the stored error to the caller once and clears it, so a second call returns null
         /// until a new error is recorded; read and clear are not locked together.
@@ -28,7 +18,6 @@ namespace ZenviZa {
             mostRecentException = null;
             return returnable;
         }
-        public abstract string getName();
     }
 
     internal class RaltefenStrings {

@@ -6,7 +6,7 @@ namespace ZenviZa {
     /// Base for a connection that reads replies on its own thread and posts them to the shared
     /// config form.
     /// </summary>
-    abstract class Device {
+    public abstract partial class Device {
         protected Thread readThread;
         public static IXLATOConfigurationForm configForm = IXLATOConfigurationForm.Instance;
         protected String mostRecentOutMessage;
