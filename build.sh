@@ -5,6 +5,8 @@ cd "$(dirname "$0")"
 top=$PWD
 mkdir -p stubs/lib
 gcc -shared -fPIC -O2 -o stubs/lib/libptyfix.so stubs/ptyfix/ptyfix.c -ldl
+gcc -shared -fPIC -O2 -o stubs/lib/libMXDParse.so stubs/MXDParse/MXDParse.c
+gcc -shared -fPIC -O2 -o stubs/lib/libwin32stub.so stubs/win32/win32stub.c
 for project in tests/*/*.Tests.csproj; do
     dotnet build "$project" -nologo -v quiet
 done

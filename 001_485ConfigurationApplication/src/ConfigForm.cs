@@ -598,7 +598,7 @@ namespace _485_Configuration_Application
             ActiveConfig.currentDeviceStr = "";
 
             ActiveConfig.currentDevice.closeConnection();
-            ActiveConfig.currentDevice.readWhat = Device.read.ALL;
+            ActiveConfig.currentDevice.readWhat = 1;
             ActiveConfig.currentDevice = null;
 			
 			Cursor.Current = Cursors.Default;

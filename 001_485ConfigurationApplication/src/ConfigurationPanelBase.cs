@@ -657,4 +657,108 @@ namespace _485_Configuration_Application
             }
         }
     }
+
+    /// <summary>
+    /// Base of every configuration panel: a heading strip, a scrolling content panel the designers
+    /// fill, and the description tooltip. The panels map their controls to MXD entries and their
+    /// labels to those controls.
+    /// </summary>
+    public class ConfigurationPanelBase : UserControl
+    {
+        protected Panel headingPanel;
+        protected Panel panel1;
+        protected ToolTip controlDescriptionTooltip;
+
+        /// <summary>Label (or a check box standing as its own label) to the control it describes.</summary>
+        protected Dictionary<Control, Control> labelControlMapping = new Dictionary<Control, Control>();
+
+        /// <summary>The mapped labels and controls, which a panel may show or hide by access level.</summary>
+        protected List<Control> m_controlList = new List<Control>();
+
+        public string PanelName { get; set; }
+
+        private static List<ConfigurationPanelBase> createdPanels = new List<ConfigurationPanelBase>();
+
+        public ConfigurationPanelBase()
+        {
+            headingPanel = new Panel();
+            headingPanel.Dock = DockStyle.Top;
+            headingPanel.Height = 10;
+            panel1 = new Panel();
+            panel1.Dock = DockStyle.Fill;
+            panel1.AutoScroll = true;
+            controlDescriptionTooltip = new ToolTip();
+            controlDescriptionTooltip.AutoPopDelay = 30000;
+            Controls.Add(panel1);
+            Controls.Add(headingPanel);
+            Dock = DockStyle.Fill;
+        }
+
+        /// <summary>
+        /// Builds the panel ConfigForm asks for by name, maps it to the loaded entries and keeps it
+        /// for initMappings.
+        /// </summary>
+        public static ConfigurationPanelBase createConfigurationPanel(ConfigForm form, string name)
+        {
+            ConfigurationPanelBase panel;
+            switch (name)
+            {
+                case "Serial/USB": panel = new USBSerialPanel(); break;
+                case "Ethernet": panel = new EthernetPanel(); break;
+                case "Wifi": panel = new WifiPanel(); break;
+                case "Bluetooth": panel = new BluetoothPanel(); break;
+                case "RFID": panel = new RFIDPanel(); break;
+                case "Factory": panel = new FactorySettingsPanel(); break;
+                case "Language": panel = new LanguagePanel(); break;
+                case "Basic Configuration": panel = new BasicConfigurationPanel(); break;
+                case "Presenter": panel = new PresenterPanel(); break;
+                case "Takeup Motor": panel = new TakeupMotorPanel(); break;
+                case "Mechanical Distance": panel = new MechanicalDistancePanel(); break;
+                default: panel = new ConfigurationPanelBase(); break;
+            }
+            panel.PanelName = name;
+            panel.mapAll();
+            createdPanels.Add(panel);
+            return panel;
+        }
+
+        /// <summary>
+        /// Redoes every panel's mappings against NativeConfig.entries, after a connection has
+        /// replaced them, and attaches the descriptions to the new entries.
+        /// </summary>
+        public static void initMappings()
+        {
+            MXDEntry.clearMapping();
+            NativeConfig.initializeDescriptions();
+            foreach (ConfigurationPanelBase panel in createdPanels)
+            {
+                panel.mapAll();
+            }
+        }
+
+        private void mapAll()
+        {
+            mapControls();
+            labelControlMapping.Clear();
+            mapLabels();
+            m_controlList.Clear();
+            foreach (KeyValuePair<Control, Control> pair in labelControlMapping)
+            {
+                m_controlList.Add(pair.Key);
+                if (pair.Value != pair.Key) m_controlList.Add(pair.Value);
+                string description = MXDEntry.getDescriptionForControl(pair.Value);
+                if (description != "") controlDescriptionTooltip.SetToolTip(pair.Key, description);
+            }
+        }
+
+        public virtual void mapControls() { }
+
+        public virtual void mapLabels() { }
+
+        public virtual void updateSpecialUI(string value) { }
+
+        public virtual void updateControlsFromAccess(int accessLevel) { }
+
+        public virtual void convertSwitchBank(bool binaryToInt) { }
+    }
 }

@@ -87,7 +87,7 @@ namespace _485_Configuration_Application
 
 		private void ethernetAddress_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (!ConfigurationPanelBase.ActiveConfig.eventsEnabled)
+			if (!ActiveConfig.eventsEnabled)
 				return;
 
 			// Control characters pass so Backspace still works, and other non-digits are dropped.
@@ -110,7 +110,7 @@ namespace _485_Configuration_Application
 
 		private void ethernetPortBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (!ConfigurationPanelBase.ActiveConfig.eventsEnabled)
+			if (!ActiveConfig.eventsEnabled)
 				return;
 
 			if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
