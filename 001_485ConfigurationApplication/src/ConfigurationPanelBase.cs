@@ -241,6 +241,8 @@ namespace _485_Configuration_Application
         /// </summary>
         public static void applyMapChangesToDLL()
         {
+            // What was typed in the binary switch boxes goes into the mapped decimal boxes first.
+            ConfigForm.m_languagePanel.convertSwitchBank(true);
             foreach (KeyValuePair<Control, MXDEntry> item in controlEntryMap)
             {
                 if (item.Key is System.Windows.Forms.TextBox)

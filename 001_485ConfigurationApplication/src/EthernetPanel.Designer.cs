@@ -326,6 +326,7 @@ namespace _485_Configuration_Application
 			this.activeCheckEthernet.Location = new System.Drawing.Point(25, 30);
 			this.activeCheckEthernet.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
 			this.activeCheckEthernet.Name = "activeCheckEthernet";
+			this.activeCheckEthernet.Click += new System.EventHandler(this.activeCheckEthernet_Click);
 			this.activeCheckEthernet.Size = new System.Drawing.Size(143, 23);
 			this.activeCheckEthernet.TabIndex = 55;
 			this.activeCheckEthernet.Text = "Enable Interface";

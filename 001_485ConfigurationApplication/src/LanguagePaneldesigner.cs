@@ -34,6 +34,9 @@ namespace _485_Configuration_Application
             mapIndex0Value(TemperatureUnitCombo, (int)TemperatureUnitTicker.Value);
             mapIndex0Value(StockoutHandlingCombo, (int)StockoutHandlingTicker.Value);
             mapIndex0Value(Button1ResponseCombo, (int)Button1ResponseTicker.Value);
+
+            // The binary switch boxes show the decimal values just read.
+            convertSwitchBank(false);
         }
 
         public void updateRadioButtons(string bootlanguage) {

@@ -1,0 +1,174 @@
+using System;
+using System.Windows.Forms;
+using _485_Configuration_Application;
+using Xunit;
+
+namespace ConfigApp.Tests
+{
+    /// <summary>The panels' own rules, each tried as a user changes the control.</summary>
+    [Collection("program")]
+    public class PanelRulesTests
+    {
+        readonly ProgramFixture program;
+        readonly ListView menu;
+
+        public PanelRulesTests(ProgramFixture program)
+        {
+            this.program = program;
+            menu = UI.Find<ListView>(program.Form, "listView1");
+        }
+
+        void Show(int item, int tab = -1)
+        {
+            menu.SelectedIndices.Clear();
+            menu.Items[item].Selected = true;
+            if (tab >= 0) ((TabControl)UI.Find<SplitContainer>(program.Form, "splitContainer1").Panel2.Controls[0]).SelectedIndex = tab;
+            UI.Pump(50);
+        }
+
+        static string Saved(string key)
+        {
+            MXDEntry.applyMapChangesToDLL();
+            foreach (string line in MXDEntry.getMXD().Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                if (line.StartsWith("*MXS" + key + " ")) return line.Substring(line.IndexOf("VALUE>") + 6);
+            }
+            return null;
+        }
+
+        /// <summary>A user's click, which toggles the box, when it is not already as wanted.</summary>
+        static void Check(CheckBox box, bool value)
+        {
+            if (box.Checked != value) UI.Click(box);
+            Assert.Equal(value, box.Checked);
+        }
+
+        [Fact]
+        public void WifiModeSwitchesBetweenAccessPointAndJoin()
+        {
+            ConfigurationPanelBase wifi = ConfigForm.m_wifiPanel;
+            Show(0, 2);
+            UI.Find<CheckBox>(wifi, "activeCheckWifi").Checked = true;
+            UI.MouseDown(UI.Find<RadioButton>(wifi, "wifiJoinRadioButton"));
+            Assert.True(UI.Find<GroupBox>(wifi, "wifiJoinGroupBox").Visible);
+            Assert.False(UI.Find<GroupBox>(wifi, "wifiAccessPointGroupBox").Visible);
+            Assert.Equal("1", Saved("WIFI Mode"));
+
+            UI.MouseDown(UI.Find<RadioButton>(wifi, "wifiAccessPointRadioButton"));
+            Assert.True(UI.Find<GroupBox>(wifi, "wifiAccessPointGroupBox").Visible);
+            Assert.False(UI.Find<GroupBox>(wifi, "wifiJoinGroupBox").Visible);
+            Assert.Equal("0", Saved("WIFI Mode"));
+
+            UI.Find<CheckBox>(wifi, "activeCheckWifi").Checked = false;
+            Assert.False(UI.Find<GroupBox>(wifi, "wifiAccessPointGroupBox").Visible);
+            Assert.False(UI.Find<GroupBox>(wifi, "wifiModeGroupBox").Enabled);
+            UI.Find<CheckBox>(wifi, "activeCheckWifi").Checked = true;
+        }
+
+        [Fact]
+        public void EthernetDhcpAndEnableChecksGateTheAddressBoxes()
+        {
+            ConfigurationPanelBase ethernet = ConfigForm.m_ethernetPanel;
+            Show(0, 1);
+            Check(UI.Find<CheckBox>(ethernet, "activeCheckEthernet"), true);
+            Check(UI.Find<CheckBox>(ethernet, "ethernetDHCPCheck"), true);
+            Assert.False(UI.Find<GroupBox>(ethernet, "eth2GroupBox").Enabled);
+            Check(UI.Find<CheckBox>(ethernet, "ethernetDHCPCheck"), false);
+            Assert.True(UI.Find<GroupBox>(ethernet, "eth2GroupBox").Enabled);
+            Assert.Equal("0", Saved("ETH DHCP"));
+
+            Check(UI.Find<CheckBox>(ethernet, "activeCheckEthernet"), false);
+            Assert.False(UI.Find<GroupBox>(ethernet, "eth1GroupBox").Enabled);
+            Assert.False(UI.Find<GroupBox>(ethernet, "eth2GroupBox").Visible);
+            Check(UI.Find<CheckBox>(ethernet, "activeCheckEthernet"), true);
+            Assert.True(UI.Find<GroupBox>(ethernet, "eth2GroupBox").Visible);
+        }
+
+        [Fact]
+        public void BluetoothEnableGatesTheName()
+        {
+            ConfigurationPanelBase bluetooth = ConfigForm.m_bluetoothPanel;
+            UI.Find<CheckBox>(bluetooth, "activeCheckBluetooth").Checked = false;
+            Assert.False(UI.Find<TextBox>(bluetooth, "bluetoothBroadcastName").Enabled);
+            Assert.Equal("0", Saved("CONFIG Bluetooth Enable"));
+            UI.Find<CheckBox>(bluetooth, "activeCheckBluetooth").Checked = true;
+            Assert.True(UI.Find<TextBox>(bluetooth, "bluetoothBroadcastName").Enabled);
+        }
+
+        [Fact]
+        public void BootLanguageShowsItsGroupAndIsSaved()
+        {
+            ConfigurationPanelBase language = ConfigForm.m_languagePanel;
+            Show(2);
+            UI.MouseDown(UI.Find<RadioButton>(language, "LDS1RadioButton"));
+            Assert.True(UI.Find<GroupBox>(language, "ImageGroupBox").Visible);
+            Assert.False(UI.Find<GroupBox>(language, "LDS2GroupBox").Visible);
+            Assert.Equal("1", Saved("CONFIG LangMode"));
+
+            UI.MouseDown(UI.Find<RadioButton>(language, "JALNEMEXRadioButton"));
+            Assert.True(UI.Find<GroupBox>(language, "jalnemexGroupBox").Visible);
+            Assert.False(UI.Find<GroupBox>(language, "ImageGroupBox").Visible);
+            Assert.Equal("3", Saved("CONFIG LangMode"));
+        }
+
+        [Fact]
+        public void SwitchBankShowsBinaryAndSavesDecimal()
+        {
+            ConfigurationPanelBase language = ConfigForm.m_languagePanel;
+            ActiveConfig.updatePanels();
+            Assert.Equal(Convert.ToString(Convert.ToInt32(Saved("LDS1 SW1")), 2).PadLeft(8, '0'), UI.Find<TextBox>(language, "ui_lds1SW1Box").Text);
+
+            UI.Find<TextBox>(language, "ui_lds1SW2Box").Text = "00001111";
+            Assert.Equal("15", Saved("LDS1 SW2"));
+            // Text that is not binary leaves the saved value as it was.
+            UI.Find<TextBox>(language, "ui_lds1SW2Box").Text = "12";
+            Assert.Equal("15", Saved("LDS1 SW2"));
+        }
+
+        [Fact]
+        public void MeasurementAndSpeedUnitsConvertTheValues()
+        {
+            ConfigurationPanelBase language = ConfigForm.m_languagePanel;
+            ComboBox measurement = UI.Find<ComboBox>(language, "MeasurementUnitCombo");
+            NumericUpDown width = UI.Find<NumericUpDown>(language, "mediaWidthTicker");
+            measurement.SelectedIndex = 1;
+            width.Value = 50.8m;
+            measurement.SelectedIndex = 0;
+            UI.Raise(measurement, "OnSelectionChangeCommitted", EventArgs.Empty);
+            Assert.Equal(2m, width.Value);
+            Assert.Equal("(in)", UI.Find<Label>(language, "measUnit1").Text);
+            Assert.Equal("(in)", UI.Find<Label>(ConfigForm.m_presenterPanel, "measUnit1").Text);
+            Assert.Equal("1", Saved("LDS2 Measurement Units"));
+
+            ComboBox speed = UI.Find<ComboBox>(language, "SpeedUnitCombo");
+            NumericUpDown printSpeed = UI.Find<NumericUpDown>(language, "lds2PrintSpeedTicker");
+            speed.SelectedIndex = 0;
+            printSpeed.Value = 5m;
+            speed.SelectedIndex = 1;
+            UI.Raise(speed, "OnSelectionChangeCommitted", EventArgs.Empty);
+            Assert.Equal(12.7m, printSpeed.Value);
+            Assert.Equal("(cm/s)", UI.Find<Label>(ConfigForm.m_presenterPanel, "speedUnit1").Text);
+            Assert.Equal("2", Saved("LDS2 Speed Units"));
+        }
+
+        [Fact]
+        public void PresenterModeMapsItsTagValueToTheDropDown()
+        {
+            ConfigurationPanelBase presenter = ConfigForm.m_presenterPanel;
+            Show(4);
+            ComboBox mode = UI.Find<ComboBox>(presenter, "PresenterMode_Combo");
+            mode.SelectedIndex = 8;
+            Assert.Equal("10", Saved("COMMON Presenter Mode"));
+            Assert.True(UI.Find<GroupBox>(presenter, "PresenterGroupBox").Visible);
+            mode.SelectedIndex = 3;
+            Assert.Equal("3", Saved("COMMON Presenter Mode"));
+
+            UI.Find<NumericUpDown>(presenter, "PresenterMode_Ticker").Value = 10;
+            presenter.updateSpecialUI("");
+            Assert.Equal(8, mode.SelectedIndex);
+            mode.SelectedIndex = 0;
+            Assert.False(UI.Find<GroupBox>(presenter, "PresenterGroupBox").Visible);
+            Assert.Equal("0", Saved("COMMON Presenter Mode"));
+        }
+    }
+}

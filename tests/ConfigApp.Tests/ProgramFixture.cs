@@ -1,0 +1,163 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using _485_Configuration_Application;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ConfigApp.Tests
+{
+    /// <summary>
+    /// Starts the application as Program.Main does, once for all tests: defaults loaded, then the
+    /// main window shown.
+    /// </summary>
+    public class ProgramFixture : IDisposable
+    {
+        public readonly ConfigForm Form;
+        /// <summary>Text of every message box shown, in order.</summary>
+        public readonly List<string> Messages = new List<string>();
+        /// <summary>The answer given to the next message boxes (OK, Yes, No, Cancel).</summary>
+        public DialogResult Answer = DialogResult.OK;
+        private readonly System.Windows.Forms.Timer boxCloser = new System.Windows.Forms.Timer();
+
+        public ProgramFixture()
+        {
+            MXDEntry.SetDllDirectory(Directory.GetCurrentDirectory());
+            ActiveConfig.loadDefaults();
+            Form = new ConfigForm();
+            Form.Show();
+            // Message boxes are modal: this timer answers them from inside their own loop.
+            boxCloser.Interval = 50;
+            boxCloser.Tick += (sender, e) => answerMessageBoxes();
+            boxCloser.Start();
+        }
+
+        private void answerMessageBoxes()
+        {
+            foreach (Form open in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+            {
+                if (open.GetType().Name == "MessageBoxForm" && open.Visible)
+                {
+                    string text = "";
+                    foreach (Control c in open.Controls) text += c.Text + "|";
+                    FieldInfo message = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Messages.Add(open.Text + ": " + (message != null ? message.GetValue(open) : text));
+                    open.DialogResult = Answer;
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            boxCloser.Stop();
+        }
+    }
+
+    [CollectionDefinition("program")]
+    public class ProgramCollection : ICollectionFixture<ProgramFixture> { }
+
+    public static class UI
+    {
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            Control[] found = parent.Controls.Find(name, true);
+            Assert.True(found.Length > 0, name + " not found");
+            return (T)found[0];
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            Type type = owner.GetType();
+            while (type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static) == null) type = type.BaseType;
+            return (T)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static).GetValue(owner);
+        }
+
+        static object FieldOrNull(object owner, string name)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (field != null) return field.GetValue(owner);
+            }
+            return null;
+        }
+
+        /// <summary>Runs a control's protected On... method, as a user's action would.</summary>
+        public static void Raise(Control control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+        }
+
+        public static void Click(Control control) { Raise(control, "OnClick", EventArgs.Empty); }
+
+        public static void MouseDown(Control control) { Raise(control, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)); }
+
+        /// <summary>Runs act on the next modal window of type T shown, from inside its own loop.</summary>
+        public static void WhenShown<T>(Action<T> act) where T : Form
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 50;
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form open in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+                {
+                    if (open is T && open.Visible)
+                    {
+                        timer.Stop();
+                        act((T)open);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>Answers the next file dialog with a path, as a user typing it and pressing the button.</summary>
+        public static void AnswerFileDialog(string path)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 50;
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form open in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+                {
+                    object owner = FieldOrNull(open, "owner");
+                    if (!(owner is FileDialog)) continue;
+                    object combo = FieldOrNull(owner, "fileNameComboBox");
+                    object button = FieldOrNull(owner, "openSaveButton");
+                    if (open.Visible && combo != null && button != null)
+                    {
+                        timer.Stop();
+                        ((Control)combo).Text = path;
+                        ((Button)button).PerformClick();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        public static void Pump(int milliseconds = 100)
+        {
+            Stopwatch timer = Stopwatch.StartNew();
+            while (timer.ElapsedMilliseconds < milliseconds) { Application.DoEvents(); Thread.Sleep(10); }
+        }
+
+        public static bool WaitFor(Func<bool> condition, int milliseconds = 10000)
+        {
+            Stopwatch timer = Stopwatch.StartNew();
+            while (!condition())
+            {
+                if (timer.ElapsedMilliseconds > milliseconds) return false;
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return true;
+        }
+    }
+}

@@ -1,0 +1,166 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using _485_Configuration_Application;
+using Xunit;
+
+namespace ConfigApp.Tests
+{
+    /// <summary>The jobs that need no printer, from the main window.</summary>
+    [Collection("program")]
+    public class StartAndPanelsTests
+    {
+        readonly ProgramFixture program;
+        readonly ListView menu;
+        readonly SplitContainer split;
+
+        public StartAndPanelsTests(ProgramFixture program)
+        {
+            this.program = program;
+            menu = UI.Find<ListView>(program.Form, "listView1");
+            split = UI.Find<SplitContainer>(program.Form, "splitContainer1");
+        }
+
+        void Select(int item)
+        {
+            menu.SelectedIndices.Clear();
+            menu.Items[item].Selected = true;
+            UI.Pump(50);
+        }
+
+        Control Shown { get { return split.Panel2.Controls.Count > 0 ? split.Panel2.Controls[0] : null; } }
+
+        void ShowTab(int tab)
+        {
+            Select(0);
+            ((TabControl)Shown).SelectedIndex = tab;
+            UI.Pump(50);
+        }
+
+        void SetPreferences(bool admin, string password)
+        {
+            UI.WhenShown<Preferences>(preferences =>
+            {
+                UI.MouseDown(UI.Find<RadioButton>(preferences, admin ? "adminAccessRadioButton" : "basicAccessRadioButton"));
+                UI.Find<TextBox>(preferences, "adminUserPasswordBox").Text = password;
+                UI.Find<Button>(preferences, "savePreferencesButton").PerformClick();
+            });
+            UI.Find<MenuStrip>(program.Form, "configMenuStrip");
+            ((ToolStripMenuItem)UI.Field<ToolStripMenuItem>(program.Form, "preferencesToolStripMenuItem")).PerformClick();
+        }
+
+        [Fact]
+        public void StartShowsTheDefaultTablesValuesInThePanels()
+        {
+            Assert.Equal(9100m, UI.Find<NumericUpDown>(ConfigForm.m_ethernetPanel, "ethernetPortBox").Value);
+            Assert.Equal("Printer485", UI.Find<TextBox>(ConfigForm.m_bluetoothPanel, "bluetoothBroadcastName").Text);
+            Assert.Equal("485", UI.Find<Label>(ConfigForm.m_configurationPanel, "modelStringText").Text);
+            Assert.Equal(203, CalculateDotsInches.DPI);
+        }
+
+        [Fact]
+        public void EachMenuItemAndTabShowsItsPanel()
+        {
+            ConfigurationPanelBase[] panels = { ConfigForm.m_configurationPanel, ConfigForm.m_languagePanel, ConfigForm.m_rfidPanel,
+                ConfigForm.m_presenterPanel, ConfigForm.m_takeupmotorPanel, ConfigForm.m_mechanicalDistancePanel };
+            for (int i = 0; i < panels.Length; i++)
+            {
+                Select(i + 1);
+                Assert.Same(panels[i], Shown);
+            }
+            ConfigurationPanelBase[] tabs = { ConfigForm.m_USB_SerialPanel, ConfigForm.m_ethernetPanel, ConfigForm.m_wifiPanel, ConfigForm.m_bluetoothPanel };
+            string[] names = { "Serial/USB", "Ethernet", "Wifi", "Bluetooth" };
+            for (int i = 0; i < tabs.Length; i++)
+            {
+                ShowTab(i);
+                TabPage page = ((TabControl)Shown).SelectedTab;
+                Assert.Equal(names[i], page.Text);
+                Assert.Same(tabs[i], page.Controls[0]);
+            }
+        }
+
+        [Fact]
+        public void FactorySettingsOpensOnlyWithTheAdminPassword()
+        {
+            Select(1);
+            Select(7);
+            Assert.NotSame(ConfigForm.m_printerStatsPanel, Shown);
+
+            program.Messages.Clear();
+            SetPreferences(true, "wrong");
+            Assert.Contains(program.Messages, m => m.Contains("incorrect password"));
+            Assert.Equal(1, ActiveConfig.accessLevel);
+            Select(7);
+            Assert.NotSame(ConfigForm.m_printerStatsPanel, Shown);
+
+            SetPreferences(true, "ADMIN_PASSWORD_PLACEHOLDER");
+            Assert.Equal(2, ActiveConfig.accessLevel);
+            Assert.Contains("accessPrivilegeLevel=2", File.ReadAllText(ActiveConfig.preferencesFilePath));
+            Select(7);
+            Assert.Same(ConfigForm.m_printerStatsPanel, Shown);
+            Assert.True(UI.Find<Label>(ConfigForm.m_printerStatsPanel, "printerInfoSerialNumberText").Visible);
+
+            SetPreferences(false, "");
+            Assert.Equal(1, ActiveConfig.accessLevel);
+            Assert.False(UI.Find<Label>(ConfigForm.m_printerStatsPanel, "printerInfoSerialNumberText").Visible);
+        }
+
+        [Fact]
+        public void HoveringALabelShowsItsParametersDescription()
+        {
+            ToolTip tip = UI.Field<ToolTip>(ConfigForm.m_bluetoothPanel, "controlDescriptionTooltip");
+            string text = tip.GetToolTip(UI.Find<Label>(ConfigForm.m_bluetoothPanel, "bluetoothBroadcastLabel"));
+            Assert.Contains("\"BT Broadcast Name\"", text);
+            Assert.Contains("Text of up to 16 characters.", text);
+        }
+
+        [Fact]
+        public void SaveToFileAndReadAnEditedCopyBack()
+        {
+            string saved = Path.Combine(Path.GetTempPath(), "485-test-" + Guid.NewGuid() + ".txt");
+            UI.Find<TextBox>(ConfigForm.m_bluetoothPanel, "bluetoothBroadcastName").Text = "Edited1";
+            UI.AnswerFileDialog(saved);
+            UI.Find<Button>(program.Form, "saveChangesButton").PerformClick();
+            string text = File.ReadAllText(saved);
+            Assert.Contains("VALUE>Edited1\r\n", text);
+            Assert.Contains("*MXSETH Port", text);
+
+            File.WriteAllText(saved, text.Replace("VALUE>Edited1", "VALUE>FromFile").Replace(
+                text.Split('\n').First(l => l.StartsWith("*MXSETH Port")).TrimEnd('\r'), "*MXSETH Port                         , TYPE: LONG    , LIMITS: 0          to 65535      VALUE>9200"));
+            UI.AnswerFileDialog(saved);
+            UI.Find<Button>(program.Form, "loadConfigurationButton").PerformClick();
+            Assert.Equal("FromFile", UI.Find<TextBox>(ConfigForm.m_bluetoothPanel, "bluetoothBroadcastName").Text);
+            Assert.Equal(9200m, UI.Find<NumericUpDown>(ConfigForm.m_ethernetPanel, "ethernetPortBox").Value);
+        }
+
+        [Fact]
+        public void AboutAndHelpOpen()
+        {
+            program.Messages.Clear();
+            UI.Field<ToolStripMenuItem>(program.Form, "applicationToolStripMenuItem").PerformClick();
+            UI.Field<ToolStripMenuItem>(program.Form, "raltefenToolStripMenuItem").PerformClick();
+            Assert.Contains(program.Messages, m => m.StartsWith("About Application") && m.Contains("Configuration Application Version"));
+            Assert.Contains(program.Messages, m => m.StartsWith("About Raltefen"));
+            UI.WhenShown<HelpForm>(help => help.Close());
+            UI.Field<ToolStripMenuItem>(program.Form, "helpToolStripMenuItem").PerformClick();
+        }
+
+        [Fact]
+        public void QuitAsksAndNoKeepsTheWindowOpen()
+        {
+            program.Messages.Clear();
+            program.Answer = DialogResult.No;
+            try
+            {
+                UI.Find<Button>(program.Form, "quitButton").PerformClick();
+            }
+            finally
+            {
+                program.Answer = DialogResult.OK;
+            }
+            Assert.Contains(program.Messages, m => m.StartsWith("Confirm Quit"));
+            Assert.True(program.Form.Visible);
+        }
+    }
+}
