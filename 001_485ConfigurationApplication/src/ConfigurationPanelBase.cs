@@ -686,8 +686,12 @@ namespace _485_Configuration_Application
             headingPanel = new Panel();
             headingPanel.Dock = DockStyle.Top;
             headingPanel.Height = 10;
+            // Anchored rather than docked: a designer may re-anchor it and keep its size.
+            Size = new System.Drawing.Size(760, 600);
             panel1 = new Panel();
-            panel1.Dock = DockStyle.Fill;
+            panel1.Location = new System.Drawing.Point(0, headingPanel.Height);
+            panel1.Size = new System.Drawing.Size(760, 600 - headingPanel.Height);
+            panel1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             panel1.AutoScroll = true;
             controlDescriptionTooltip = new ToolTip();
             controlDescriptionTooltip.AutoPopDelay = 30000;
