@@ -16,7 +16,9 @@ passed=0; failed=0
 for dll in tests/*/bin/Debug/net48/*.Tests.dll; do
     log=$(mktemp)
     ( cd "$(dirname "$dll")" && XDG_CONFIG_HOME=$(mktemp -d) MONO_IOMAP=all LD_PRELOAD=$top/stubs/lib/libptyfix.so \
-        xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" "$(basename "$dll")" -noshadow -parallel none ) 2>&1 | tee "$log" || status=1
+        timeout -s KILL 1200 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" "$(basename "$dll")" -noshadow -parallel none ) 2>&1 | tee "$log" || status=1
+    # A run that ends without its summary (a crash, or the program exiting) counts as a failure.
+    grep -q 'Total: [0-9]' "$log" || { echo "$dll: the run ended without its summary"; failed=$((failed + 1)); }
     total=$(grep -oE 'Total: [0-9]+' "$log" | tail -1 | grep -oE '[0-9]+' || echo 0)
     bad=$(grep -oE 'Failed: [0-9]+' "$log" | tail -1 | grep -oE '[0-9]+' || echo 0)
     errors=$(grep -oE 'Errors: [0-9]+' "$log" | tail -1 | grep -oE '[0-9]+' || echo 0)

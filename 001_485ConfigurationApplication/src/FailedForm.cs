@@ -42,7 +42,8 @@ namespace _485_Configuration_Application
         private void cancelButton_Click_1(object sender, EventArgs e)
         {
             ConnectToPrinter.cancelFailedConnection();
-            Dispose();
+            // Close ends the modal loop; under Mono, Dispose alone leaves the caller waiting.
+            Close();
         }
 
         private void retryButton_Click_1(object sender, EventArgs e)

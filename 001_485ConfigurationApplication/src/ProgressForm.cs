@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -5,8 +6,9 @@ namespace _485_Configuration_Application
 {
     /// <summary>
     /// Small window with a text line and a progress bar, shown while reading from, sending to or
-    /// connecting to the printer. Each updateProgressBar call moves the bar one step, wrapping at
-    /// the end.
+    /// connecting to the printer. The bar moves one step and the window repaints at most ten times
+    /// a second, however often its waiting thread asks: that thread is not the window's, and
+    /// painting from two threads at once is what GDI+ under Mono does not survive.
     /// </summary>
     public class ProgressForm : Form
     {
@@ -33,9 +35,21 @@ namespace _485_Configuration_Application
             Text = "Please wait";
         }
 
+        private Stopwatch lastStep = Stopwatch.StartNew();
+        private Stopwatch lastPaint = Stopwatch.StartNew();
+
         public void updateProgressBar()
         {
+            if (lastStep.ElapsedMilliseconds < 100) return;
+            lastStep.Restart();
             progressBar1.Value = (progressBar1.Value + 1) % (progressBar1.Maximum + 1);
+        }
+
+        public override void Refresh()
+        {
+            if (lastPaint.ElapsedMilliseconds < 100) return;
+            lastPaint.Restart();
+            base.Refresh();
         }
     }
 }

@@ -23,7 +23,9 @@ namespace ConfigApp.Tests
         public readonly List<string> Messages = new List<string>();
         /// <summary>The answer given to the next message boxes (OK, Yes, No, Cancel).</summary>
         public DialogResult Answer = DialogResult.OK;
-        private readonly System.Windows.Forms.Timer boxCloser = new System.Windows.Forms.Timer();
+        /// <summary>What some panels showed right after the start.</summary>
+        public readonly Dictionary<string, string> AtStart = new Dictionary<string, string>();
+        private volatile bool running = true;
 
         public ProgramFixture()
         {
@@ -31,30 +33,41 @@ namespace ConfigApp.Tests
             ActiveConfig.loadDefaults();
             Form = new ConfigForm();
             Form.Show();
-            // Message boxes are modal: this timer answers them from inside their own loop.
-            boxCloser.Interval = 50;
-            boxCloser.Tick += (sender, e) => answerMessageBoxes();
-            boxCloser.Start();
+            AtStart["ethernetPortBox"] = ((NumericUpDown)ConfigForm.m_ethernetPanel.Controls.Find("ethernetPortBox", true)[0]).Value.ToString();
+            AtStart["bluetoothBroadcastName"] = ConfigForm.m_bluetoothPanel.Controls.Find("bluetoothBroadcastName", true)[0].Text;
+            AtStart["modelStringText"] = ConfigForm.m_configurationPanel.Controls.Find("modelStringText", true)[0].Text;
+            AtStart["DPI"] = CalculateDotsInches.DPI.ToString();
+            // Message boxes are modal, on the window's thread or on a device's reader thread:
+            // this thread answers each one on its own thread.
+            new Thread(() =>
+            {
+                while (running)
+                {
+                    try { answerMessageBoxes(); } catch (InvalidOperationException) { }
+                    Thread.Sleep(50);
+                }
+            }) { IsBackground = true }.Start();
         }
+
+        private readonly HashSet<Form> answered = new HashSet<Form>();
 
         private void answerMessageBoxes()
         {
             foreach (Form open in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
             {
-                if (open.GetType().Name == "MessageBoxForm" && open.Visible)
+                if (open.GetType().Name == "MessageBoxForm" && open.Visible && open.IsHandleCreated && answered.Add(open))
                 {
-                    string text = "";
-                    foreach (Control c in open.Controls) text += c.Text + "|";
                     FieldInfo message = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    Messages.Add(open.Text + ": " + (message != null ? message.GetValue(open) : text));
-                    open.DialogResult = Answer;
+                    lock (Messages) Messages.Add(open.Text + ": " + message.GetValue(open));
+                    DialogResult answer = Answer;
+                    open.BeginInvoke((Action)(() => open.DialogResult = answer));
                 }
             }
         }
 
         public void Dispose()
         {
-            boxCloser.Stop();
+            running = false;
         }
     }
 

@@ -53,10 +53,10 @@ namespace ConfigApp.Tests
         [Fact]
         public void StartShowsTheDefaultTablesValuesInThePanels()
         {
-            Assert.Equal(9100m, UI.Find<NumericUpDown>(ConfigForm.m_ethernetPanel, "ethernetPortBox").Value);
-            Assert.Equal("Printer485", UI.Find<TextBox>(ConfigForm.m_bluetoothPanel, "bluetoothBroadcastName").Text);
-            Assert.Equal("485", UI.Find<Label>(ConfigForm.m_configurationPanel, "modelStringText").Text);
-            Assert.Equal(203, CalculateDotsInches.DPI);
+            Assert.Equal("9100", program.AtStart["ethernetPortBox"]);
+            Assert.Equal("Printer485", program.AtStart["bluetoothBroadcastName"]);
+            Assert.Equal("485", program.AtStart["modelStringText"]);
+            Assert.Equal("203", program.AtStart["DPI"]);
         }
 
         [Fact]
@@ -150,6 +150,7 @@ namespace ConfigApp.Tests
         public void QuitAsksAndNoKeepsTheWindowOpen()
         {
             program.Messages.Clear();
+            ActiveConfig.sentConfig = false;
             program.Answer = DialogResult.No;
             try
             {
