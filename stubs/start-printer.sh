@@ -1,13 +1,14 @@
 #!/usr/bin/env bash
-# Starts the stand-in printer on 127.0.0.1 (port $1, 9100 by default; table file $2, optional)
+# Starts the stand-in printer on 127.0.0.1 (port $1, 9100 by default; its parameter table from the
+# file $2, by default the 485 application's default table)
 # and a socat bridge that offers it as a serial port at $PRINTER_TTY (/dev/ttyUSB-printer by
 # default). Runs until stopped with Ctrl+C.
 set -u
+table=$(realpath "${2:-$(dirname "$0")/../001_485ConfigurationApplication/src/Resources/DefaultNativeConfig.txt}")
 cd "$(dirname "$0")/.."
 port=${1:-9100}
-table=${2:-}
 tty=${PRINTER_TTY:-/dev/ttyUSB-printer}
-mono stubs/printer/bin/Debug/net48/PrinterStub.exe "$port" ${table:+"$(realpath "$table")"} &
+mono stubs/printer/bin/Debug/net48/PrinterStub.exe "$port" "$table" &
 printer=$!
 trap 'kill $printer 2>/dev/null; kill $bridge 2>/dev/null; exit 0' INT TERM EXIT
 sleep 1
