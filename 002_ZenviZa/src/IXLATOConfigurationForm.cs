@@ -17,6 +17,7 @@ namespace ZenviZa
         public static bool deviceIsConnected = false;
 
         private Device device;
+        private DateTime connectTimeout;
 
         public IXLATOConfigurationForm()
         {
@@ -47,8 +48,6 @@ namespace ZenviZa
             // itself.
             connectionTimer.Start();
         }
-
-        private DateTime connectTimeout;
 
         private void connectionTimer_Tick(object sender, EventArgs e)
         {

@@ -63,6 +63,9 @@ namespace ConfigApp.Tests
             });
         }
 
+        /// <summary>What the printer logged so far, read under the lock its writer takes.</summary>
+        string PrinterLog { get { lock (printer.Log) return printerLog.ToString(); } }
+
         string Status { get { return UI.Field<ToolStripStatusLabel>(program.Form, "statusLabel2").Text; } }
 
         TextBox BluetoothName { get { return UI.Find<TextBox>(ConfigForm.m_bluetoothPanel, "bluetoothBroadcastName"); } }
@@ -92,7 +95,7 @@ namespace ConfigApp.Tests
         void Restart()
         {
             UI.Find<Button>(program.Form, "restartPrinterButton").PerformClick();
-            Assert.True(UI.WaitFor(() => printerLog.ToString().Contains("received: *MXZ")));
+            Assert.True(UI.WaitFor(() => PrinterLog.Contains("received: *MXZ")));
             Assert.Null(ActiveConfig.currentDevice);
             Assert.Equal("DISCONNECTED", Status);
         }
@@ -155,8 +158,8 @@ namespace ConfigApp.Tests
             UI.Find<Button>(program.Form, "connectPrinterButton").PerformClick();
             program.Answer = DialogResult.OK;
             Assert.Null(ActiveConfig.currentDevice);
-            Assert.Contains("received: L1", printerLog.ToString());
-            Assert.DoesNotContain("received: *MXZ", printerLog.ToString());
+            Assert.Contains("received: L1", PrinterLog);
+            Assert.DoesNotContain("received: *MXZ", PrinterLog);
         }
 
         [Fact]

@@ -33,6 +33,9 @@ namespace ZenviZa.Tests
             Form.Show();
         }
 
+        /// <summary>What the printer logged so far, read under the lock its writer takes.</summary>
+        public string LogText { get { lock (Printer.Log) return PrinterLog.ToString(); } }
+
         public void Dispose()
         {
             Form.Close();
@@ -207,9 +210,9 @@ namespace ZenviZa.Tests
                 Click(ttf, "commitDownloadActionButton");
             }
             Assert.True(OutputShows("<ttf> received 25 bytes"));
-            Assert.Contains("font header <ID07><ttf25>", program.PrinterLog.ToString());
+            Assert.Contains("font header <ID07><ttf25>", program.LogText);
             // The font's bytes are taken as data, not as a command.
-            Assert.DoesNotContain("received: *MXZ", program.PrinterLog.ToString());
+            Assert.DoesNotContain("received: *MXZ", program.LogText);
         }
 
         [Fact]
@@ -228,11 +231,11 @@ namespace ZenviZa.Tests
         [Fact]
         public void WithNoPrinterConnectedNothingIsSent()
         {
-            int before = program.PrinterLog.ToString().Length;
+            int before = program.LogText.Length;
             form.getDataFromDialogWindow(new List<string> { "SetupWifi", "*MXSWIFI Mode                     , TYPE: SHORT   , LIMITS: 0          to 1          VALUE>1" });
             Assert.True(OutputShows("No printer connected: nothing was sent."));
             Thread.Sleep(200);
-            Assert.Equal(before, program.PrinterLog.ToString().Length);
+            Assert.Equal(before, program.LogText.Length);
         }
 
         [Fact]
