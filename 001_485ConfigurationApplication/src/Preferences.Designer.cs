@@ -309,6 +309,7 @@ namespace _485_Configuration_Application
             this.adminAccessRadioButton.UseVisualStyleBackColor = true;
             this.adminAccessRadioButton.CheckedChanged += new System.EventHandler(this.AccessRadioButton_CheckedChanged);
             this.adminAccessRadioButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.AccessRadioButton_MouseDown);
+            this.adminAccessRadioButton.MouseUp += new System.Windows.Forms.MouseEventHandler(this.AccessRadioButton_MouseDown);
             // 
             // basicAccessRadioButton
             // 
@@ -323,6 +324,7 @@ namespace _485_Configuration_Application
             this.basicAccessRadioButton.UseVisualStyleBackColor = true;
             this.basicAccessRadioButton.CheckedChanged += new System.EventHandler(this.AccessRadioButton_CheckedChanged);
             this.basicAccessRadioButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.AccessRadioButton_MouseDown);
+            this.basicAccessRadioButton.MouseUp += new System.Windows.Forms.MouseEventHandler(this.AccessRadioButton_MouseDown);
             // 
             // cancelPreferencesButton
             // 

@@ -300,7 +300,8 @@ namespace _485_Configuration_Application
       {
          // The radio buttons have AutoCheck off, so this handler sets Checked itself and keeps the
          // pair exclusive. It then calls the CheckedChanged handler directly, which can repeat the
-         // same panel update.
+         // same panel update. It runs again on mouse-up, after the click: Mono's RadioButton
+         // toggles Checked on a click even with AutoCheck off.
          switch ((sender as RadioButton).Name)
          {
             case "basicAccessRadioButton":

@@ -42,7 +42,11 @@ namespace ConfigApp.Tests
         {
             UI.WhenShown<Preferences>(preferences =>
             {
-                UI.MouseDown(UI.Find<RadioButton>(preferences, admin ? "adminAccessRadioButton" : "basicAccessRadioButton"));
+                // A user's click: mouse-down, the click itself, then mouse-up.
+                RadioButton level = UI.Find<RadioButton>(preferences, admin ? "adminAccessRadioButton" : "basicAccessRadioButton");
+                UI.MouseDown(level);
+                UI.Click(level);
+                UI.Raise(level, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
                 UI.Find<TextBox>(preferences, "adminUserPasswordBox").Text = password;
                 UI.Find<Button>(preferences, "savePreferencesButton").PerformClick();
             });
@@ -91,8 +95,15 @@ namespace ConfigApp.Tests
             SetPreferences(true, "wrong");
             Assert.Contains(program.Messages, m => m.Contains("incorrect password"));
             Assert.Equal(1, ActiveConfig.accessLevel);
+            Assert.Contains("accessPrivilegeLevel=1", File.ReadAllText(ActiveConfig.preferencesFilePath));
             Select(7);
             Assert.NotSame(ConfigForm.m_printerStatsPanel, Shown);
+
+            // An empty password falls back to basic without a message.
+            program.Messages.Clear();
+            SetPreferences(true, "");
+            Assert.Empty(program.Messages);
+            Assert.Equal(1, ActiveConfig.accessLevel);
 
             SetPreferences(true, "ADMIN_PASSWORD_PLACEHOLDER");
             Assert.Equal(2, ActiveConfig.accessLevel);
