@@ -49,6 +49,15 @@ namespace ZenviZa
             connectionTimer.Start();
         }
 
+        private void portTextBox_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // Digits and control keys only: EthernetDevice converts the port to a number.
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
+            {
+                e.Handled = true;
+            }
+        }
+
         private void connectionTimer_Tick(object sender, EventArgs e)
         {
             if (device != null && device.isConnected())

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -89,10 +90,23 @@ namespace ZenviZa.Tests
         {
             Find<RadioButton>(form, "networkRadioButton").Checked = true;
             Control("ipTextBox").Text = "127.0.0.1";
-            Control("portTextBox").Text = program.Port.ToString();
+            // Typed key by key, with letters and a Backspace between the digits: only digits stay.
+            Control("portTextBox").Text = "";
+            Type(Control("portTextBox"), "x\b" + string.Join("a", program.Port.ToString().ToCharArray()) + "Z");
+            Assert.Equal(program.Port.ToString(), Control("portTextBox").Text);
             Click(form, "connectButton");
             WaitFor(() => Control("connectedToLabel").Text == "Connected to 127.0.0.1:" + program.Port);
             Assert.Equal("Connected to 127.0.0.1:" + program.Port, Control("connectedToLabel").Text);
+        }
+
+        /// <summary>Types text into a box key by key, as the keyboard's characters reach it (WM_CHAR).</summary>
+        static void Type(Control box, string text)
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (char key in text)
+            {
+                wndProc.Invoke(box, new object[] { Message.Create(box.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
+            }
         }
 
         bool OutputShows(string text) { return WaitFor(() => Control("deviceOutputTextBox").Text.Contains(text)); }
