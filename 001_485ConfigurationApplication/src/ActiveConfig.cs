@@ -496,7 +496,9 @@ namespace _485_Configuration_Application
             // Stops the same stopwatch the sending thread uses, so the two threads share its
             // state.
             sendTimer.Stop();
-            progress.Close(); // close the Form once we're done
+            // Disposed rather than closed: the reader thread's "Applied Successfully" box may be
+            // up, and under Mono a Close on a window that the box has disabled is dropped.
+            progress.Dispose(); // close the Form once we're done
         }
 
         /* This static method is intended to be run after disconnecting from the device.

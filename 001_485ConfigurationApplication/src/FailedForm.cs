@@ -48,10 +48,10 @@ namespace _485_Configuration_Application
 
         private void retryButton_Click_1(object sender, EventArgs e)
         {
-            // The failed connection is cancelled and this dialog disposed before the retry starts,
+            // The failed connection is cancelled and this dialog closed before the retry starts,
             // so the retry begins with neither left over.
             ConnectToPrinter.cancelFailedConnection();
-            Dispose();
+            Close();
             // The retry handler receives null EventArgs, so it must not read e.
             ConnectForm.confirmDeviceSelection_Click(this, null);
         }

@@ -80,8 +80,18 @@ namespace ConfigApp.Tests
             BluetoothName.Text = name;
             UI.Find<TextBox>(ConfigForm.m_ethernetPanel, "ethernetHostnameBox").Text = name.ToLower();
             program.Messages.Clear();
-            UI.Find<Button>(program.Form, "applyChangesButton").PerformClick();
+            // The user reads "Applied Successfully" until after the progress window is done.
+            program.AnswerDelay = 2500;
+            try
+            {
+                UI.Find<Button>(program.Form, "applyChangesButton").PerformClick();
+            }
+            finally
+            {
+                program.AnswerDelay = 0;
+            }
             Assert.Contains(program.Messages, m => m.StartsWith("Applied Successfully"));
+            Assert.True(UI.WaitFor(() => !ProgressShown(), 3000), "a progress window is left on screen");
             Assert.Equal(name, printer.ValueOf("BT Broadcast Name"));
             Assert.Equal(name.ToLower(), printer.ValueOf("ETH Hostname"));
             Assert.True(ActiveConfig.sentConfig);
@@ -89,6 +99,18 @@ namespace ConfigApp.Tests
             BluetoothName.Text = "";
             UI.Find<Button>(program.Form, "readPrinterButton").PerformClick();
             Assert.Equal(name, BluetoothName.Text);
+        }
+
+        static bool ProgressShown()
+        {
+            try
+            {
+                return System.Linq.Enumerable.Any(System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)), f => f is ProgressForm && f.Visible && !f.IsDisposed);
+            }
+            catch (InvalidOperationException)
+            {
+                return true; // The list changed while it was read: ask again.
+            }
         }
 
         /// <summary>Restart: *MXZ reaches the printer and the window shows no connection.</summary>
@@ -170,17 +192,24 @@ namespace ConfigApp.Tests
             int closedPort = ((IPEndPoint)free.LocalEndpoint).Port;
             free.Stop();
             TcpListener late = null;
-            string reason = null;
+            string reason = null, again = null;
             UI.WhenShown<FailedForm>(failed =>
             {
                 reason = UI.Find<Label>(failed, "errorMessageLabel").Text;
-                late = printer.Listen(closedPort);
+                // The first Retry fails too and shows the failure again; the second connects.
+                UI.WhenShown<FailedForm>(second =>
+                {
+                    again = UI.Find<Label>(second, "errorMessageLabel").Text;
+                    late = printer.Listen(closedPort);
+                    UI.Find<Button>(second, "retryButton").PerformClick();
+                });
                 UI.Find<Button>(failed, "retryButton").PerformClick();
             });
             try
             {
                 ConnectOverNetwork(closedPort.ToString());
                 Assert.Contains("Problem Connecting", reason);
+                Assert.Contains("Problem Connecting", again);
                 Assert.Equal("Connected to 127.0.0.1:" + closedPort, Status);
             }
             finally

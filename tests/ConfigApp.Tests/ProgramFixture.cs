@@ -23,6 +23,8 @@ namespace ConfigApp.Tests
         public readonly List<string> Messages = new List<string>();
         /// <summary>The answer given to the next message boxes (OK, Yes, No, Cancel).</summary>
         public DialogResult Answer = DialogResult.OK;
+        /// <summary>How long, in ms, the user reads a message box before answering it.</summary>
+        public int AnswerDelay = 0;
         /// <summary>What some panels showed right after the start.</summary>
         public readonly Dictionary<string, string> AtStart = new Dictionary<string, string>();
         private volatile bool running = true;
@@ -59,6 +61,7 @@ namespace ConfigApp.Tests
                 {
                     FieldInfo message = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     lock (Messages) Messages.Add(open.Text + ": " + message.GetValue(open));
+                    Thread.Sleep(AnswerDelay);
                     DialogResult answer = Answer;
                     open.BeginInvoke((Action)(() => open.DialogResult = answer));
                 }
