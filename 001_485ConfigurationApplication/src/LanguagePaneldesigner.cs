@@ -241,9 +241,8 @@ namespace _485_Configuration_Application
         }
 
         private void jalnemexSPHComboBox_SelectedIndexChanged(object sender, EventArgs e) {
-            // For indices 0 to 6 this writes the lowest value of each group. For example, index 4
-            // writes 7, which mapSPHvalue turns back into index 4. Index -1 leaves the ticker
-            // unchanged.
+            // Each index writes the lowest value of its group. For example, index 4 writes 7,
+            // which mapSPHvalue turns back into index 4. Index -1 leaves the ticker unchanged.
             switch ((sender as ComboBox).SelectedIndex) {
                 case (0):
                     jalnemexSPHValueTicker.Value = 0;
@@ -267,7 +266,7 @@ namespace _485_Configuration_Application
                     jalnemexSPHValueTicker.Value = 4;
                     break;
                 case (7):
-                    jalnemexSPHValueTicker.Value = 22;
+                    jalnemexSPHValueTicker.Value = 25;
                     break;
                 default:
                     break;
@@ -581,6 +580,9 @@ namespace _485_Configuration_Application
                 CalculateDotsInches.ejectSpeed = convertIPSToCMPS(CalculateDotsInches.ejectSpeed);
                 CalculateDotsInches.prefeedSpeedAdj = convertIPSToCMPS(CalculateDotsInches.prefeedSpeedAdj);
             }
+            // Under Mono the SelectedIndexChanged refresh runs before this handler, so the
+            // presenter panel is shown the converted speeds here.
+            ConfigForm.m_presenterPanel.updateSpecialUI("");
         }
 
         private decimal convertIPSToCMPS(decimal ips) {

@@ -125,29 +125,45 @@ namespace ConfigApp.Tests
             Assert.Equal("15", Saved("LDS1 SW2"));
         }
 
+        /// <summary>A user's pick in a drop-down: the selection, then its commit.</summary>
+        static void Pick(ComboBox combo, int index)
+        {
+            combo.SelectedIndex = index;
+            UI.Raise(combo, "OnSelectionChangeCommitted", EventArgs.Empty);
+        }
+
         [Fact]
         public void MeasurementAndSpeedUnitsConvertTheValues()
         {
-            ConfigurationPanelBase language = ConfigForm.m_languagePanel;
-            ComboBox measurement = UI.Find<ComboBox>(language, "MeasurementUnitCombo");
-            NumericUpDown width = UI.Find<NumericUpDown>(language, "mediaWidthTicker");
-            measurement.SelectedIndex = 1;
+            // From the shipped table, read from file: millimetres and cm/s.
+            UI.AnswerFileDialog(System.IO.Path.GetFullPath(System.IO.Path.Combine("Resources", "DefaultNativeConfig.txt")));
+            UI.Find<Button>(program.Form, "loadConfigurationButton").PerformClick();
+            ConfigurationPanelBase language = ConfigForm.m_languagePanel, presenter = ConfigForm.m_presenterPanel;
+            ComboBox measurement = UI.Find<ComboBox>(language, "MeasurementUnitCombo"), speed = UI.Find<ComboBox>(language, "SpeedUnitCombo");
+            NumericUpDown width = UI.Find<NumericUpDown>(language, "mediaWidthTicker"), printSpeed = UI.Find<NumericUpDown>(language, "lds2PrintSpeedTicker");
+            NumericUpDown presentSpeed = UI.Find<NumericUpDown>(presenter, "PresentSpeedTicker");
+            Assert.Equal(1, measurement.SelectedIndex);
+            Assert.Equal(1, speed.SelectedIndex);
             width.Value = 50.8m;
-            measurement.SelectedIndex = 0;
-            UI.Raise(measurement, "OnSelectionChangeCommitted", EventArgs.Empty);
-            Assert.Equal(2m, width.Value);
-            Assert.Equal("(in)", UI.Find<Label>(language, "measUnit1").Text);
-            Assert.Equal("(in)", UI.Find<Label>(ConfigForm.m_presenterPanel, "measUnit1").Text);
-            Assert.Equal("1", Saved("LDS2 Measurement Units"));
+            decimal print = printSpeed.Value, present = presentSpeed.Value;
 
-            ComboBox speed = UI.Find<ComboBox>(language, "SpeedUnitCombo");
-            NumericUpDown printSpeed = UI.Find<NumericUpDown>(language, "lds2PrintSpeedTicker");
-            speed.SelectedIndex = 0;
-            printSpeed.Value = 5m;
-            speed.SelectedIndex = 1;
-            UI.Raise(speed, "OnSelectionChangeCommitted", EventArgs.Empty);
-            Assert.Equal(12.7m, printSpeed.Value);
-            Assert.Equal("(cm/s)", UI.Find<Label>(ConfigForm.m_presenterPanel, "speedUnit1").Text);
+            Pick(speed, 0);
+            Pick(measurement, 0);
+            Assert.Equal(2m, width.Value);
+            Assert.Equal(print / 2.54m, printSpeed.Value);
+            Assert.Equal(present / 2.54m, presentSpeed.Value);
+            Assert.Equal("(in)", UI.Find<Label>(language, "measUnit1").Text);
+            Assert.Equal("(in)", UI.Find<Label>(presenter, "measUnit1").Text);
+            Assert.Equal("(ips)", UI.Find<Label>(presenter, "speedUnit1").Text);
+            Assert.Equal("1", Saved("LDS2 Measurement Units"));
+            Assert.Equal("1", Saved("LDS2 Speed Units"));
+
+            Pick(measurement, 1);
+            Pick(speed, 1);
+            Assert.Equal(50.8m, width.Value);
+            Assert.Equal(present, Math.Round(presentSpeed.Value, 6));
+            Assert.Equal("(mm)", UI.Find<Label>(presenter, "measUnit1").Text);
+            Assert.Equal("(cm/s)", UI.Find<Label>(presenter, "speedUnit1").Text);
             Assert.Equal("2", Saved("LDS2 Speed Units"));
         }
 

@@ -39,6 +39,11 @@ namespace ConfigApp.Tests
             AtStart["bluetoothBroadcastName"] = ConfigForm.m_bluetoothPanel.Controls.Find("bluetoothBroadcastName", true)[0].Text;
             AtStart["modelStringText"] = ConfigForm.m_configurationPanel.Controls.Find("modelStringText", true)[0].Text;
             AtStart["DPI"] = CalculateDotsInches.DPI.ToString();
+            // Start, change nothing, Save to File.
+            string saved = Path.Combine(Path.GetTempPath(), "485-start-" + Guid.NewGuid() + ".txt");
+            UI.AnswerFileDialog(saved);
+            UI.Find<Button>(Form, "saveChangesButton").PerformClick();
+            AtStart["saved table"] = File.ReadAllText(saved);
             // Message boxes are modal, on the window's thread or on a device's reader thread:
             // this thread answers each one on its own thread.
             new Thread(() =>

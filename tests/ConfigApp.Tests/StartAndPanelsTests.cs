@@ -63,6 +63,20 @@ namespace ConfigApp.Tests
             Assert.Equal("203", program.AtStart["DPI"]);
         }
 
+        /// <summary>Each parameter's name and value, one "name=value" a line, sorted.</summary>
+        static string[] Values(string table)
+        {
+            return table.Split('\n').Where(line => line.StartsWith("*MXS"))
+                .Select(line => line.Substring(0, line.IndexOf(',')).Trim() + "=" + line.Substring(line.IndexOf("VALUE>") + 6).Trim())
+                .OrderBy(line => line, StringComparer.Ordinal).ToArray();
+        }
+
+        [Fact]
+        public void AnUntouchedSaveToFileWritesEveryValueAsShipped()
+        {
+            Assert.Equal(Values(File.ReadAllText(Path.Combine("Resources", "DefaultNativeConfig.txt"))), Values(program.AtStart["saved table"]));
+        }
+
         [Fact]
         public void EachMenuItemAndTabShowsItsPanel()
         {
