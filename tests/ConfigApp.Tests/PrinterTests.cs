@@ -105,7 +105,7 @@ namespace ConfigApp.Tests
         {
             try
             {
-                return System.Linq.Enumerable.Any(System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)), f => f is ProgressForm && f.Visible && !f.IsDisposed);
+                return UI.OpenForms().Exists(f => f is ProgressForm && f.Visible && !f.IsDisposed);
             }
             catch (InvalidOperationException)
             {

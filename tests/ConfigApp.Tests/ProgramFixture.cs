@@ -60,7 +60,7 @@ namespace ConfigApp.Tests
 
         private void answerMessageBoxes()
         {
-            foreach (Form open in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+            foreach (Form open in UI.OpenForms())
             {
                 if (open.GetType().Name == "MessageBoxForm" && open.Visible && open.IsHandleCreated && answered.Add(open))
                 {
@@ -108,6 +108,12 @@ namespace ConfigApp.Tests
             return null;
         }
 
+        /// <summary>A copy of the open windows, which other threads may open or close meanwhile.</summary>
+        public static List<Form> OpenForms()
+        {
+            return System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<Form>(Application.OpenForms));
+        }
+
         /// <summary>Runs a control's protected On... method, as a user's action would.</summary>
         public static void Raise(Control control, string method, EventArgs e)
         {
@@ -125,7 +131,7 @@ namespace ConfigApp.Tests
             timer.Interval = 50;
             timer.Tick += (sender, e) =>
             {
-                foreach (Form open in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+                foreach (Form open in UI.OpenForms())
                 {
                     if (open is T && open.Visible)
                     {
@@ -145,7 +151,7 @@ namespace ConfigApp.Tests
             timer.Interval = 50;
             timer.Tick += (sender, e) =>
             {
-                foreach (Form open in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+                foreach (Form open in UI.OpenForms())
                 {
                     object owner = FieldOrNull(open, "owner");
                     if (!(owner is FileDialog)) continue;
