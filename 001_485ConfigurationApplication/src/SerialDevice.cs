@@ -93,6 +93,10 @@ namespace _485_Configuration_Application
             Int32 byteCount;
             try
             {
+                // Under Mono, a Read blocked when the port closes does not end, and it would read
+                // whatever next gets the port's descriptor: wait for bytes only while reading is on.
+                while (canRead && port.BytesToRead == 0) Thread.Sleep(10);
+                if (!canRead) return new byte[0];
                 // Read blocks until at least one byte arrives. The result is trimmed to the count,
                 // so 3 bytes read give a 3-element array.
                 byteCount = port.Read(buffer, 0, buffer.Length);

@@ -267,6 +267,10 @@ namespace ConfigApp.Tests
                 Assert.Equal("FromPrinter", BluetoothName.Text);
                 ReadChangeSaveRead("SerialName");
                 Restart();
+                // The serial reader stops with its port, so the next connection reads the whole table.
+                ConnectOverNetwork(port.ToString());
+                object entries = typeof(ActiveConfig).Assembly.GetType("_485_Configuration_Application.NativeConfig").GetField("entries").GetValue(null);
+                Assert.Equal(printer.Dump().Split('\n').Length - 1, ((System.Collections.IList)entries).Count);
             }
             finally
             {
