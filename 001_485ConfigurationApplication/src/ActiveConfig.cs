@@ -262,7 +262,7 @@ namespace _485_Configuration_Application
                 if (!currentDevice.isConnected()) // make sure device is connected
                 {
                     // A throwaway TopMost owner form keeps the message above other windows.
-                    MessageBox.Show(new Form() { TopMost = true }, "Something went wrong with the connection. Try reconnecting the device again.");
+                    using (Form owner = new Form() { TopMost = true }) MessageBox.Show(owner, "Something went wrong with the connection. Try reconnecting the device again.");
                     failedRead = true;
                 }
                 else
@@ -388,7 +388,7 @@ namespace _485_Configuration_Application
             {
                 if (!currentDevice.isConnected()) // make sure device is connected
                 {
-                    MessageBox.Show(new Form() { TopMost = true }, "Something went wrong with the connection. Try reconnecting the device again.");
+                    using (Form owner = new Form() { TopMost = true }) MessageBox.Show(owner, "Something went wrong with the connection. Try reconnecting the device again.");
                     failedRead = true;
                 }
                 else
@@ -455,9 +455,10 @@ namespace _485_Configuration_Application
                     }
                     catch (Exception Ex)
                     {
-                        // The exception is swallowed; the progress thread still exits on its own
-                        // timeout.
+                        // The exception is swallowed; the timer is started so that the progress
+                        // thread still exits on its own timeout.
                         currentDevice.canRead = false;
+                        sendTimer.Start();
                     }
                 }
             }
@@ -493,9 +494,6 @@ namespace _485_Configuration_Application
                     progress.Refresh(); // refresh the progress Form
                 }
             }
-            // Stops the same stopwatch the sending thread uses, so the two threads share its
-            // state.
-            sendTimer.Stop();
             // Disposed rather than closed: the reader thread's "Applied Successfully" box may be
             // up, and under Mono a Close on a window that the box has disabled is dropped.
             progress.Dispose(); // close the Form once we're done
@@ -578,7 +576,7 @@ namespace _485_Configuration_Application
             }
             else
             {
-                MessageBox.Show(new Form() { TopMost = true }, "Something went wrong with the connection. Try reconnecting the device again.");
+                using (Form owner = new Form() { TopMost = true }) MessageBox.Show(owner, "Something went wrong with the connection. Try reconnecting the device again.");
             }
         }
     }

@@ -687,7 +687,7 @@ namespace _485_Configuration_Application
             {
                 // A new topmost form is used as owner so the message box shows above other
                 // windows.
-                MessageBox.Show(new Form { TopMost = true }, "Failed to read. Please try again.");
+                using (Form owner = new Form { TopMost = true }) MessageBox.Show(owner, "Failed to read. Please try again.");
 			}
 			// Read succeeded:
 			else if (ActiveConfig.currentDevice.readPassed)
@@ -699,7 +699,7 @@ namespace _485_Configuration_Application
                 // status is not shown.
                 if (ActiveConfig.nativeCmdCount > NativeConfig.entries.Count)
                 {
-                    MessageBox.Show(new Form { TopMost = true }, "Did not read all the values. Try rereading again.");
+                    using (Form owner = new Form { TopMost = true }) MessageBox.Show(owner, "Did not read all the values. Try rereading again.");
                 }
                 else
                 {
@@ -733,12 +733,13 @@ namespace _485_Configuration_Application
 		/// </summary>
 		private void updateStatus()
 		{
-			readStatus.Text = "Successfully Read from Printer";
+			// The label belongs to the window's thread, so it is set there.
+			BeginInvoke((Action)(() => readStatus.Text = "Successfully Read from Printer"));
 
             // While loop will exit in 3 seconds or if it was reclicked to read
             while (timer.ElapsedMilliseconds < 3000 && !reread) { }
             timer.Reset();
-			readStatus.Text = "";
+			BeginInvoke((Action)(() => readStatus.Text = ""));
             timer.Stop();
 		}
 
@@ -770,7 +771,7 @@ namespace _485_Configuration_Application
 			}
 			else if (!ActiveConfig.currentDevice.readPassed)
 			{
-				MessageBox.Show(new Form { TopMost = true }, "Failed to send. Please try again.");
+				using (Form owner = new Form { TopMost = true }) MessageBox.Show(owner, "Failed to send. Please try again.");
 				ActiveConfig.sentConfig = sentConfigSaved;
 			}
             else

@@ -262,8 +262,9 @@ namespace _485_Configuration_Application
                 {
                     // A combo box index is stored as an offset from the parameter minimum. For
                     // example, with a minimum of 1, index 0 writes 1. This must mirror the
-                    // subtraction in setControlValuesFromMap.
-                    item.Value.setValue(((ComboBox)item.Key).SelectedIndex + item.Value.getParameterMin());
+                    // subtraction in setControlValuesFromMap. With no selection the value stays.
+                    if (((ComboBox)item.Key).SelectedIndex >= 0)
+                        item.Value.setValue(((ComboBox)item.Key).SelectedIndex + item.Value.getParameterMin());
                 }
                 else if (item.Key is System.Windows.Forms.CheckBox)
                 {
@@ -402,9 +403,7 @@ namespace _485_Configuration_Application
             // gives -1 and withoutValue becomes empty, so setValue would send only the new value.
             withoutValue = line.Substring(0, line.IndexOf(">") + 1);
             // The name runs from the first space (which it includes) up to the first comma. A line
-            // without a space or comma, or with the comma before the space, throws here. Lines
-            // from getEntriesFromMXD are not filtered, so an empty trailing piece after the last
-            // '\r' will throw.
+            // without a space or comma, or with the comma before the space, throws here.
             name = line.Substring(line.IndexOf(" "), line.IndexOf(",") - line.IndexOf(" "));
 
             // The checks run in order SHORT, BYTE, LONG, REAL, and the first match wins. Any other
@@ -459,9 +458,9 @@ namespace _485_Configuration_Application
             }
             
             byte[] tempBuff = new byte[128]; //return from C++
-            byte[] paramData = Encoding.ASCII.GetBytes(paramStr); // string to c++ code
+            byte[] paramData = Encoding.ASCII.GetBytes(paramStr + "\0"); // string to c++ code
             // Only a ref to the first byte is passed, so the native side reads the key as a C
-            // string. GetBytes adds no terminating NUL, so the array is passed without one.
+            // string; the NUL appended above ends it.
             IntPtr p = micConfigGetParamValue(ref paramData[0]);            
             // Marshal.Copy always reads exactly tempBuff.Length bytes from p, whatever length the
             // native string has. So the pointer must refer to at least 128 readable bytes.
@@ -485,7 +484,7 @@ namespace _485_Configuration_Application
             }
 
             byte[] tempBuff = new byte[8];
-            byte[] paramData = Encoding.ASCII.GetBytes(paramStr);
+            byte[] paramData = Encoding.ASCII.GetBytes(paramStr + "\0");
             IntPtr p = getParamType(ref paramData[0]);
             Marshal.Copy(p, tempBuff, 0, tempBuff.Length);
             string preString = Encoding.Default.GetString(tempBuff);
@@ -505,7 +504,7 @@ namespace _485_Configuration_Application
                 return Int32.MaxValue;
 
             byte[] tempBuff = new byte[8];
-            byte[] paramData = Encoding.ASCII.GetBytes(paramStr);
+            byte[] paramData = Encoding.ASCII.GetBytes(paramStr + "\0");
             return getParamMin(ref paramData[0]);
         }
 
@@ -520,7 +519,7 @@ namespace _485_Configuration_Application
                 return Int32.MinValue;
 
             byte[] tempBuff = new byte[8];
-            byte[] paramData = Encoding.ASCII.GetBytes(paramStr);
+            byte[] paramData = Encoding.ASCII.GetBytes(paramStr + "\0");
             return getParamMax(ref paramData[0]);
         }
 
@@ -586,10 +585,9 @@ namespace _485_Configuration_Application
         public static List<MXDEntry> getEntriesFromMXD(string mxd)
         {
             List<MXDEntry> entries = new List<MXDEntry>();
-            // Splitting only on '\r' leaves a '\n' at the start of each line after the first when
-            // the dump uses CRLF. Each line is then passed whole as the lookup key in
-            // getParamValue.
-            string[] lines = mxd.Split('\r');
+            // Split on both line-break characters, dropping the empty pieces between and after
+            // them, so every piece is a whole line and is passed as the lookup key in getParamValue.
+            string[] lines = mxd.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
             for (int i = 0; i < lines.Length;i++)
             {
                 entries.Add(new MXDEntry(lines[i]));

@@ -199,7 +199,7 @@ public static extern IntPtr SendMessage(IntPtr hWnd, uint Msg, IntPtr wParam, In
                 hasGateway = EthernetDevice.validateAddress(this.m_ethernetPanel.ethernetIP0.Text, this.m_ethernetPanel.ethernetIP1.Text, this.m_ethernetPanel.ethernetIP2.Text, this.m_ethernetPanel.ethernetIP3.Text);
                 if (!hasGateway) return hasGateway;
                 
-                hasSubnet = EthernetDevice.validateAddress(this.m_ethernetPanel.ethernetIP0.Text, this.m_ethernetPanel.ethernetIP1.Text, this.m_ethernetPanel.ethernetIP2.Text, this.m_ethernetPanel.ethernetIP3.Text);
+                hasSubnet = EthernetDevice.validateAddress(this.m_ethernetPanel.ethernetSubnet0.Text, this.m_ethernetPanel.ethernetSubnet1.Text, this.m_ethernetPanel.ethernetSubnet2.Text, this.m_ethernetPanel.ethernetSubnet3.Text);
                 if (!hasSubnet) return hasSubnet;
                 
                 hasSubnet = EthernetDevice.validateAddress(this.m_ethernetPanel.ethernetGateway0.Text, this.m_ethernetPanel.ethernetGateway1.Text, this.m_ethernetPanel.ethernetGateway2.Text, this.m_ethernetPanel.ethernetGateway3.Text);
@@ -253,7 +253,8 @@ public static extern IntPtr SendMessage(IntPtr hWnd, uint Msg, IntPtr wParam, In
 
                     case 0:
                         this.lastSelectedIndex = newSelectedIndex;
-                        
+                        // The list is filled anew, so its indexes match serialDeviceList.
+                        this.m_serialPanel.rightPanelDeviceList.Items.Clear();
                         foreach (Device serialDevice in Device.serialDeviceList)
                         {
                             string itemName = serialDevice.getName();
@@ -267,7 +268,8 @@ public static extern IntPtr SendMessage(IntPtr hWnd, uint Msg, IntPtr wParam, In
 
                     case 1:
                         this.lastSelectedIndex = newSelectedIndex;
-                        
+                        // The list is filled anew, so its indexes match hidDeviceList.
+                        this.m_hidPanel.rightPanelDeviceList.Items.Clear();
                         foreach(Device hidDevice in Device.hidDeviceList)
                         {
                             string itemName = hidDevice.getName();
@@ -575,8 +577,8 @@ public static extern IntPtr SendMessage(IntPtr hWnd, uint Msg, IntPtr wParam, In
             else
             {
                 resultOK = true;
-                FailedForm result = new FailedForm(resultMsg, this);
-                result.ShowDialog();
+                using (FailedForm result = new FailedForm(resultMsg, this))
+                    result.ShowDialog();
             }
         }
 

@@ -206,8 +206,9 @@ namespace _485_Configuration_Application
                     readWhat = 0;
                         // A new TopMost form is passed as owner so the box appears above other
                         // windows even when raised from the reader thread.
-                        DialogResult appliedResult = MessageBox.Show(
-                            new Form() { TopMost = true }, 
+                        DialogResult appliedResult;
+                        using (Form owner = new Form() { TopMost = true })
+                            appliedResult = MessageBox.Show(owner, 
                             "The changes were applied successfully.\nRestart printer for changes to take effect.", 
                             "Applied Successfully", 
                             MessageBoxButtons.OK, 
@@ -226,8 +227,9 @@ namespace _485_Configuration_Application
                 // The restart box needs both a pending reset and ConfigForm.restartMsg;
                 // resetWaiting is left as it was.
                 if (resetWaiting && ConfigForm.restartMsg) {
-                    DialogResult appliedResult = MessageBox.Show(
-                            new Form() { TopMost = true }, 
+                    DialogResult appliedResult;
+                    using (Form owner = new Form() { TopMost = true })
+                        appliedResult = MessageBox.Show(owner, 
                             "The printer is restarting.", 
                             "Printer Restarting", 
                             MessageBoxButtons.OK, 

@@ -80,26 +80,24 @@ namespace _485_Configuration_Application
 
         private void connect(object ip)
         {
-            // -1 means no usable port; an empty, zero or out-of-range value falls back to 9100
-            // below.
+            // -1 means no usable port; an empty, non-numeric, zero or out-of-range value falls back
+            // to 9100 below.
             int portTmp = -1;
             if(port != null)
             {
                 //parsing port number from text field
                 if(port.Length > 0)
                 {
-                    // Convert.ToInt32 throws on non-numeric text, and this line sits outside the
-                    // try, so the exception ends the connect thread.
-                    int tmp = Convert.ToInt32(port);
-                    if(tmp > 0 && tmp <= 65535) //checking to make sure its within range
+                    int tmp;
+                    if(int.TryParse(port, out tmp) && tmp > 0 && tmp <= 65535) //checking to make sure its within range
                     {
                         portTmp = tmp;
                     }
                 }
             }
+            Socket tmpSocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
             try
             {
-                Socket tmpSocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                 if(portTmp != -1)
                     tmpSocket.Connect(ip.ToString(), portTmp);
                 else
@@ -114,6 +112,7 @@ namespace _485_Configuration_Application
             {
                 // A failed connect leaves socket null, which monitorConnect reads as failure.
                 mostRecentException = e; //error handling used in Base_Device
+                tmpSocket.Close();
             }
         }
 
@@ -177,14 +176,15 @@ namespace _485_Configuration_Application
             ActiveConfig.sentConfig = false;
             try
             {
-                // Shutdown throws if the socket is not connected or is null; the catch only logs
-                // it.
+                // Shutdown throws if the socket is not connected or is null; the catch logs it and
+                // still closes the socket.
                 socket.Shutdown(SocketShutdown.Both);
                 socket.Close();
             }
             catch (Exception e)
             {
                 Console.WriteLine(e);
+                if (socket != null) socket.Close();
             }
         }
 
@@ -264,12 +264,13 @@ namespace _485_Configuration_Application
         {
             bool portok = false;
             // Trace.Assert shows a dialog on failure rather than throwing, so execution can
-            // continue to Convert.ToInt32 and throw there.
+            // continue to the parse below.
             Trace.Assert(tmp != null);
             Trace.Assert(tmp.Length <= 5);
-            // A 5-digit value such as "99999" parses but is rejected by the range check.
-            int port = Convert.ToInt32(tmp);
-            if (port > 0 && port <= 65535)
+            // A 5-digit value such as "99999" parses but is rejected by the range check; text that
+            // is not a number fails the parse.
+            int port;
+            if (int.TryParse(tmp, out port) && port > 0 && port <= 65535)
             {
                 portok = true;
             }

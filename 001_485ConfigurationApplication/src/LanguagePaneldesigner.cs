@@ -160,8 +160,8 @@ namespace _485_Configuration_Application
             int fromBaseBin = 10; //decimal
             if (binaryToInt) {
                 for (int i = 0; i < SwitchBankBoxes_UI.Count; i++) {
-                    // Text that is not all 0s and 1s is skipped, so the decimal box keeps its
-                    // previous value.
+                    // Text that is empty or not all 0s and 1s is skipped, so the decimal box keeps
+                    // its previous value.
                     if (isBinary(SwitchBankBoxes_UI[i].Text)) {
                         SwitchBankBoxes[i].Text = Convert.ToString(
                             Convert.ToInt32(SwitchBankBoxes_UI[i].Text, fromBaseInt), fromBaseBin);
@@ -184,7 +184,7 @@ namespace _485_Configuration_Application
                 if (c != '0' && c != '1')
                     return false;
             }
-            return true;
+            return s.Length > 0;
         }
 
         /*LDS2 event handlers*/

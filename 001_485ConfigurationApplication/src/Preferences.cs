@@ -186,7 +186,7 @@ namespace _485_Configuration_Application
                      }
                      else if (temp[0] == "outputDirectory")
                      {
-                        // An empty value adds nothing to either list and clears foundPrefFile.
+                        // An empty value keeps its slot in both lists and clears foundPrefFile.
                         if (temp[1] != "")
                         {
                            try
@@ -203,6 +203,8 @@ namespace _485_Configuration_Application
                         else
                         {
                            ActiveConfig.foundPrefFile = false;
+                           p_preferenceFileVariableNames.Add(temp[0] + "=");
+                           p_preferencesValueStrings.Add(temp[1]);
                         }
                      }
                      else
@@ -223,8 +225,11 @@ namespace _485_Configuration_Application
                }
                catch (Exception e)
                {
-                  // Returning here skips copyListToMemberStrings, leaving ActiveConfig as the loop
-                  // had set it so far.
+                  // Returning here skips copyListToMemberStrings. The partly filled lists are
+                  // replaced by a new default preferences document, as for an empty file.
+                  p_preferencesValueStrings.Clear();
+                  p_preferenceFileVariableNames.Clear();
+                  createNewPreferencesDoc();
                   return false;
                }
                // copyListToMemberStrings reads slots 0 to 4 by position, so the file's line order
@@ -357,13 +362,12 @@ namespace _485_Configuration_Application
       {
          ActiveConfig.wantToRemember = rememberDeviceCheck.Checked;
          ActiveConfig.outputDirectory = outputDirectoryBox.Text;
-         // The password is cleared first, so it is stored only after an exact match.
+         // The password is cleared and never stored, so the file holds no password.
          ActiveConfig.adminPassword = "";
          if (adminAccessRadioButton.Checked)
          {
             if (adminUserPasswordBox.Text == Password)
             {
-               ActiveConfig.adminPassword = adminUserPasswordBox.Text;
                ActiveConfig.accessPriviledgeLevel = "2";
                ActiveConfig.accessLevel = 2;
             }
@@ -377,6 +381,7 @@ namespace _485_Configuration_Application
                   DialogResult result =
                      MessageBox.Show(f, "You have entered the incorrect password", "Wrong Password",
                      MessageBoxButtons.OK, MessageBoxIcon.Information);
+                  f.Dispose();
                }
                ActiveConfig.accessPriviledgeLevel = "1";
                ActiveConfig.accessLevel = 1;
@@ -444,8 +449,16 @@ namespace _485_Configuration_Application
       /** Listenter for changes to the output directory */
       private void outputDirectoryBox_TextChanged(object sender, EventArgs e)
       {
-         // GetFullPath turns the text into an absolute path.
-         ActiveConfig.outputDirectory = (Path.GetFullPath(outputDirectoryBox.Text));
+         // GetFullPath turns the text into an absolute path. Text that is no path, such as an
+         // empty box, is kept as typed, as savePreferences does.
+         try
+         {
+            ActiveConfig.outputDirectory = (Path.GetFullPath(outputDirectoryBox.Text));
+         }
+         catch (Exception)
+         {
+            ActiveConfig.outputDirectory = outputDirectoryBox.Text;
+         }
       }
 
       private void Preferences_Load(object sender, EventArgs e)

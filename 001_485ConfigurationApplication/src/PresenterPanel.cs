@@ -156,7 +156,8 @@ namespace _485_Configuration_Application
                 // stored as its tag map value.
                 PresenterMode_Ticker.Value = (int)Enums.PresenterMode.PINCH_MECH_ONLY;
             }
-            else
+            // No selection (an obsolete mode) keeps the stored value.
+            else if (PresenterMode_Combo.SelectedIndex != -1)
             {
                 PresenterMode_Ticker.Value = PresenterMode_Combo.SelectedIndex;
             }
@@ -180,12 +181,12 @@ namespace _485_Configuration_Application
         /// </summary>
         private void LoopLengthTicker_ValueChanged(object sender, EventArgs e)
         {
-            // Inverse of mapDotToMeasUnit. NumericUpDown throws ArgumentOutOfRangeException if the
-            // product exceeds the 65535 dot maximum.
+            // Inverse of mapDotToMeasUnit. A length past the 65535 dot maximum is stored as the
+            // maximum.
             if (ActiveConfig.lds2MeasurementUnit == (int)Enums.MeasurementUnit.INCHES)
-                LoopLengthTicker_Dots.Value = LoopLengthTicker.Value * (decimal)CalculateDotsInches.DPI;
+                LoopLengthTicker_Dots.Value = Math.Min(LoopLengthTicker.Value * (decimal)CalculateDotsInches.DPI, LoopLengthTicker_Dots.Maximum);
             else
-                LoopLengthTicker_Dots.Value = LoopLengthTicker.Value * (decimal)CalculateDotsInches.DPmm;
+                LoopLengthTicker_Dots.Value = Math.Min(LoopLengthTicker.Value * (decimal)CalculateDotsInches.DPmm, LoopLengthTicker_Dots.Maximum);
         }
         #endregion
 

@@ -177,10 +177,12 @@ namespace _485_Configuration_Application
 					byteCount = m_serialPort.Read(buffer, 0, buffer.Length);
 				    //Get the ASCII string from the response that was read
 
-				    tString = System.Text.Encoding.ASCII.GetString(buffer, 0, byteCount);
+				    // Appended, so a reply that arrives over several reads is kept whole until its
+				    // terminator.
+				    tString += System.Text.Encoding.ASCII.GetString(buffer, 0, byteCount);
 
-				    //Set the AsciiString property
-				    asciiString = tString;
+				    //Set the AsciiString property to this read's text
+				    asciiString = System.Text.Encoding.ASCII.GetString(buffer, 0, byteCount);
 
 				    //Convert from ASCII to hex
 				    asciiToHex(ref hexString, asciiString);
@@ -190,9 +192,9 @@ namespace _485_Configuration_Application
                     {
                         //If we reached the end
                         string printLine = (tString.Substring(0, tString.IndexOf((char)m_terminator)));
-                        // The remainder starts at the terminator itself. For example, "AB\x04CD"
-                        // prints "AB" and leaves "\x04CD" in tString.
-                        tString = (tString.Substring(tString.IndexOf((char)m_terminator)));
+                        // The remainder starts after the terminator. For example, "AB\x04CD"
+                        // prints "AB" and leaves "CD" in tString.
+                        tString = (tString.Substring(tString.IndexOf((char)m_terminator) + 1));
                         //Print the line
                         Console.WriteLine(printLine);
 					}
@@ -218,10 +220,10 @@ namespace _485_Configuration_Application
              Int32 byteCount = m_serialPort.Read(buffer, 0, buffer.Length);
 
               //Get the ASCII string from the response that was read
-             tString = System.Text.Encoding.ASCII.GetString(buffer, 0, byteCount);
+             tString += System.Text.Encoding.ASCII.GetString(buffer, 0, byteCount);
 
              //Set the AsciiString property
-             asciiString = tString;
+             asciiString = System.Text.Encoding.ASCII.GetString(buffer, 0, byteCount);
 
              //Convert from ASCII to hex
              asciiToHex(ref hexString, asciiString);
@@ -231,7 +233,7 @@ namespace _485_Configuration_Application
              {
                  //If we reached the end
                     string printLine = (tString.Substring(0, tString.IndexOf((char)m_terminator)));
-                    tString = (tString.Substring(tString.IndexOf((char)m_terminator)));
+                    tString = (tString.Substring(tString.IndexOf((char)m_terminator) + 1));
                     //Print the line
                     Console.WriteLine(printLine);
              }
@@ -240,9 +242,9 @@ namespace _485_Configuration_Application
 	    //Waits until data has been read from the RS-485 connection, then clears it
 		public void outputToSerialConsole(ConnectToPrinter sender)
 		{
-			// Polls every 500 ms until some reply text exists, then clears it. If nothing ever
-			// arrives, this blocks indefinitely.
-			while (true)
+			// Polls every 500 ms until some reply text exists, then clears it. It gives up once the
+			// port is closed or after 10 s without a reply.
+			for (int waited = 0; m_serialPort.IsOpen && waited < 10000; waited += 500)
 			{
                 if (tString != "")
                 {
@@ -264,12 +266,12 @@ namespace _485_Configuration_Application
 			{
 				//Get character and convert to character code
 				char tempChar = tString[i];
-				// Hex digits are not zero-padded and are appended to the existing hexString. For
-				// example, '\n' (10) gives "A" and 'A' (65) gives "41".
+				// Each character gives two hex digits, appended to the existing hexString. For
+				// example, '\n' (10) gives "0A" and 'A' (65) gives "41".
 				int decValue = Convert.ToInt32(tempChar);
 
 				//Convert the decimal value to a hex string
-				hexStringOut += String.Format("{0:X}", decValue);
+				hexStringOut += String.Format("{0:X2}", decValue);
 			}
 		}
 

@@ -128,7 +128,9 @@ namespace _485_Configuration_Application
 					panel1.VerticalScroll.Value = 0;
 					wifiAccessPointGroupBox.Visible = false;
 					// The join group is designed far down the panel, so it is moved into the
-					// access-point group's slot and the two share one place.
+					// access-point group's slot and the two share one place. The panel is scrolled
+					// to the top first, since a location is measured from the scrolled view.
+					panel1.VerticalScroll.Value = 0;
 					wifiJoinGroupBox.Location = new Point(18, 80);
 					wifiJoinGroupBox.Visible = true;
 					wifiAccessPointRadioButton.Checked = false;
@@ -151,6 +153,7 @@ namespace _485_Configuration_Application
 			{
 				wifiAccessPointRadioButton.Checked = false;
 				wifiJoinRadioButton.Checked = true;
+				panel1.VerticalScroll.Value = 0;
 				wifiJoinGroupBox.Location = new Point(18, 80);
 			}
 		}
@@ -195,6 +198,7 @@ namespace _485_Configuration_Application
 				// updateRadioButtons reads.
 				ActiveConfig.wifiMode = "1";
 				wifiAccessPointGroupBox.Visible = false;
+				panel1.VerticalScroll.Value = 0;
 				wifiJoinGroupBox.Location = new Point(18, 80);
 				wifiJoinGroupBox.Visible = true;
 			}

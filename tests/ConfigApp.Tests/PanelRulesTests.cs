@@ -123,6 +123,8 @@ namespace ConfigApp.Tests
             // Text that is not binary leaves the saved value as it was.
             UI.Find<TextBox>(language, "ui_lds1SW2Box").Text = "12";
             Assert.Equal("15", Saved("LDS1 SW2"));
+            UI.Find<TextBox>(language, "ui_lds1SW2Box").Text = "";
+            Assert.Equal("15", Saved("LDS1 SW2"));
         }
 
         /// <summary>A user's pick in a drop-down: the selection, then its commit.</summary>
@@ -185,6 +187,19 @@ namespace ConfigApp.Tests
             mode.SelectedIndex = 0;
             Assert.False(UI.Find<GroupBox>(presenter, "PresenterGroupBox").Visible);
             Assert.Equal("0", Saved("COMMON Presenter Mode"));
+
+            // An obsolete mode has no entry: nothing is selected and the stored mode stays.
+            UI.Find<NumericUpDown>(presenter, "PresenterMode_Ticker").Value = (int)Enums.PresenterMode.Obsolete_ONE;
+            presenter.updateSpecialUI("");
+            Assert.Equal(-1, mode.SelectedIndex);
+            Assert.Equal("8", Saved("COMMON Presenter Mode"));
+
+            // A loop length past the dots' maximum is stored as that maximum.
+            NumericUpDown loop = UI.Find<NumericUpDown>(presenter, "LoopLengthTicker");
+            decimal length = loop.Value;
+            loop.Value = loop.Maximum;
+            Assert.Equal("65535", Saved("COMMON Presenter Loop Length"));
+            loop.Value = length;
         }
     }
 }

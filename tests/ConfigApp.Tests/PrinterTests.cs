@@ -101,6 +101,12 @@ namespace ConfigApp.Tests
             Assert.Equal(name, BluetoothName.Text);
         }
 
+        /// <summary>A printer log that holds the printer 6 s before it answers *MXW.</summary>
+        class SlowSave : StringWriter
+        {
+            public override void WriteLine(string value) { if (value == "received: *MXW") System.Threading.Thread.Sleep(6000); }
+        }
+
         static bool ProgressShown()
         {
             try
@@ -136,6 +142,17 @@ namespace ConfigApp.Tests
             Assert.Contains("\"BT Broadcast Name\"", tip);
 
             ReadChangeSaveRead("NetName");
+
+            // A printer that takes 6 s to save: the send is reported failed after its 4 s wait.
+            printer.Log = new SlowSave();
+            program.Messages.Clear();
+            System.Diagnostics.Stopwatch sending = System.Diagnostics.Stopwatch.StartNew();
+            UI.Find<Button>(program.Form, "applyChangesButton").PerformClick();
+            Assert.InRange(sending.ElapsedMilliseconds, 3500, 5500);
+            Assert.Contains(program.Messages, m => m.Contains("Failed to send"));
+            // The late save is still reported when it comes.
+            Assert.True(UI.WaitFor(() => { lock (program.Messages) return program.Messages.Exists(m => m.StartsWith("Applied Successfully")); }, 5000));
+            printer.Log = TextWriter.Synchronized(printerLog);
             Restart();
 
             ConnectOverNetwork(port.ToString());

@@ -38,7 +38,7 @@ namespace ConfigApp.Tests
             UI.Pump(50);
         }
 
-        void SetPreferences(bool admin, string password)
+        void SetPreferences(bool admin, string password, string button = "savePreferencesButton")
         {
             UI.WhenShown<Preferences>(preferences =>
             {
@@ -48,7 +48,7 @@ namespace ConfigApp.Tests
                 UI.Click(level);
                 UI.Raise(level, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
                 UI.Find<TextBox>(preferences, "adminUserPasswordBox").Text = password;
-                UI.Find<Button>(preferences, "savePreferencesButton").PerformClick();
+                UI.Find<Button>(preferences, button).PerformClick();
             });
             UI.Find<MenuStrip>(program.Form, "configMenuStrip");
             ((ToolStripMenuItem)UI.Field<ToolStripMenuItem>(program.Form, "preferencesToolStripMenuItem")).PerformClick();
@@ -119,9 +119,14 @@ namespace ConfigApp.Tests
             Assert.Empty(program.Messages);
             Assert.Equal(1, ActiveConfig.accessLevel);
 
+            // Picking admin and then cancelling leaves basic access.
+            SetPreferences(true, "", "cancelPreferencesButton");
+            Assert.Equal(1, ActiveConfig.accessLevel);
+
             SetPreferences(true, "ADMIN_PASSWORD_PLACEHOLDER");
             Assert.Equal(2, ActiveConfig.accessLevel);
             Assert.Contains("accessPrivilegeLevel=2", File.ReadAllText(ActiveConfig.preferencesFilePath));
+            Assert.DoesNotContain("ADMIN_PASSWORD_PLACEHOLDER", File.ReadAllText(ActiveConfig.preferencesFilePath));
             Select(7);
             Assert.Same(ConfigForm.m_printerStatsPanel, Shown);
             Assert.True(UI.Find<Label>(ConfigForm.m_printerStatsPanel, "printerInfoSerialNumberText").Visible);
@@ -129,6 +134,30 @@ namespace ConfigApp.Tests
             SetPreferences(false, "");
             Assert.Equal(1, ActiveConfig.accessLevel);
             Assert.False(UI.Find<Label>(ConfigForm.m_printerStatsPanel, "printerInfoSerialNumberText").Visible);
+        }
+
+        [Fact]
+        public void PreferencesWithAnEmptyOutputDirectoryLoadAndSave()
+        {
+            string path = ActiveConfig.preferencesFilePath, kept = File.ReadAllText(path);
+            try
+            {
+                File.WriteAllLines(path, new[] { "rememberDevice=true", "outputDirectory=", "accessPrivilegeLevel=1", "adminPassword=", "deviceString=COM3" });
+                using (Preferences preferences = new Preferences())
+                {
+                    UI.Find<TextBox>(preferences, "outputDirectoryBox").Text = "/tmp";
+                    // A cleared box is taken as typed.
+                    UI.Find<TextBox>(preferences, "outputDirectoryBox").Text = "";
+                    preferences.savePreferences();
+                }
+                Assert.Contains("outputDirectory=", File.ReadAllLines(path));
+                Assert.Equal(5, File.ReadAllLines(path).Length);
+            }
+            finally
+            {
+                File.WriteAllText(path, kept);
+                ActiveConfig.prefWindow = new Preferences();
+            }
         }
 
         [Fact]
