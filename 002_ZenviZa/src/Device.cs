@@ -34,5 +34,7 @@ namespace ZenviZa {
             }
         }
         protected abstract byte[] read();
+        /// <summary>What read() returns when it read nothing, told apart by reference.</summary>
+        protected static readonly byte[] nothingRead = { 0x0 };
     }
 }

@@ -38,15 +38,14 @@ namespace ZenviZa
         /// <param name="ip">The ip to connect to</param>
         void connect(object ip)
         {
-            // -1 means no usable port was given, which selects the fallback below. A value that is
-            // not numeric makes Convert.ToInt32 throw here, before the try block.
+            // -1 means no usable port was given, which selects the fallback below.
             int port = -1;
             if (this.port != null && this.port.Length != 0)
             {
-                int portInt = Convert.ToInt32(this.port);
-                // Ports outside 1 to 65535 are ignored rather than rejected, so "0" or "70000"
-                // silently fall back to 9100.
-                if (portInt > 0 && portInt <= 65535)
+                int portInt;
+                // Ports that are not numbers or lie outside 1 to 65535 are ignored rather than
+                // rejected, so "0", "70000" or "12ab" silently fall back to 9100.
+                if (int.TryParse(this.port, out portInt) && portInt > 0 && portInt <= 65535)
                 {
                     port = portInt;
                 }
@@ -65,9 +64,10 @@ namespace ZenviZa
                 }
 
             }
-            catch (Exception)
+            catch (Exception e)
             {
                 Console.WriteLine("Exception caught in connect thread.");
+                mostRecentException = e;
             }
 
             // check to ensure connected 
@@ -122,10 +122,9 @@ namespace ZenviZa
 
                 if (result.Count() > 0)
                 {
-                    // read() returns a single zero byte when it has nothing, and Receive returns
-                    // an empty array when the peer closes, so a leading 0x0 is treated as no data
-                    // and is never forwarded, even if a real reply starts with zero.
-                    if (result[0] == 0x0)
+                    // read() returns its nothingRead array when it has nothing; it is told apart
+                    // by reference, so a real reply that starts with zero is still forwarded.
+                    if (result == nothingRead)
                     {
                         Console.WriteLine("The first byte was 0x0.");
                         if (!socket.Connected)
@@ -140,6 +139,12 @@ namespace ZenviZa
                         // runs on the reader thread.
                         configForm.threadSafePostMessageFromDevice(result);
                     }
+                }
+                else
+                {
+                    // Receive returns an empty array when the peer closes the connection, while
+                    // the socket still reports itself connected.
+                    closeConnection();
                 }
             }
         }
@@ -175,9 +180,8 @@ namespace ZenviZa
                     Console.WriteLine("Socket closed.\n");
                 }
             }
-            // Sentinel meaning "nothing read"; readThreadEntry recognises it by its 0x0 first
-            // byte.
-            return new byte[1];
+            // Sentinel meaning "nothing read"; readThreadEntry recognises it by reference.
+            return nothingRead;
         }
 
         /// <summary>
@@ -216,18 +220,23 @@ namespace ZenviZa
         {
             try
             {
-                // Shutdown throws on an unconnected socket, which then skips Close and the status
-                // updates below.
+                // Shutdown throws on an unconnected socket; the socket is closed and the status
+                // updated all the same below.
                 socket.Shutdown(SocketShutdown.Both);
-                socket.Close();
-                IXLATOConfigurationForm.deviceIsConnected = false;
-                configForm.threadSafeSetConnectedToText(getName());
-                configForm.threadSafeUpdateUIConnection(false, "Disconnected from " + getName());
+            }
+            catch (ObjectDisposedException)
+            {
+                // Already closed and reported, e.g. by a disconnect before the reader saw it.
+                return;
             }
             catch (Exception)
             {
                 Console.WriteLine("Exception caught in closeConnection()");
             }
+            socket.Close();
+            IXLATOConfigurationForm.deviceIsConnected = false;
+            configForm.threadSafeSetConnectedToText(getName());
+            configForm.threadSafeUpdateUIConnection(false, "Disconnected from " + getName());
         }
 
         /// <summary>

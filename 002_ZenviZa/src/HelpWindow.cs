@@ -45,13 +45,13 @@ namespace ZenviZa
 
 
         /// <summary>
-        /// The path is built from the current working directory, so starting the app from elsewhere
-        /// points at a different folder. Returns false in every case.
+        /// The path is built from the program's own folder, wherever the app is started from.
+        /// Returns false in every case.
         /// </summary>
         private bool loadHelpPageHTML()
         {
-            // retrieve the current working directory
-            string exePath = Directory.GetCurrentDirectory();
+            // retrieve the program's folder
+            string exePath = Application.StartupPath;
            
             // Build the url to point to the help file.
             webBrowser1.Navigate(String.Format("file:///{0}/Resources/Documentation/{1}", exePath, applicationHelpFileName));
@@ -64,8 +64,8 @@ namespace ZenviZa
         /// </summary>
         private void findHelpWindowFile()
         {
-            // retrieve the current working directory
-            string exePath = Directory.GetCurrentDirectory();
+            // retrieve the program's folder
+            string exePath = Application.StartupPath;
 
             // Get all directories at this path
             String[] dirs1 = Directory.GetDirectories(exePath);

@@ -135,7 +135,8 @@ namespace ZenviZa
 
         public void threadSafePostMessageFromDevice(byte[] message)
         {
-            string text = Encoding.ASCII.GetString(message);
+            // NUL bytes are left out: a text box ends its text at the first one.
+            string text = Encoding.ASCII.GetString(message).Replace("\0", "");
             runOnUIThread(() =>
             {
                 deviceOutputTextBox.AppendText(text.EndsWith("\n") ? text : text + Environment.NewLine);

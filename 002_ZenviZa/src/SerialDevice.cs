@@ -114,9 +114,9 @@ namespace ZenviZa {
                     mostRecentException = e;
                 }
                 if (readResults.Count() > 0) {
-                    // Matches the 0x0 marker returned by read(), so failed reads are not posted to
-                    // the form.
-                    if (readResults[0] == 0x0) {
+                    // Matches the nothingRead marker returned by read() by reference, so failed
+                    // reads are not posted to the form, while a reply starting with 0x0 is.
+                    if (readResults == nothingRead) {
                         Console.WriteLine("The first byte was 0x0.");
                     } else {
 
@@ -149,9 +149,8 @@ namespace ZenviZa {
                 Console.WriteLine("Exception caught in serial device - read()");
                 mostRecentException = e;
             }
-            // A single 0x0 byte means nothing was read. The read loop drops replies that start
-            // with 0x0, so a real reply starting with zero is dropped too.
-            return new byte[] { 0x0 };
+            // Nothing was read: the read loop knows this array by reference.
+            return nothingRead;
         }
         /// <summary>
         /// Busy-waits rather than sleeping and holds the CPU for readIntervalMilli. Reset() makes

@@ -422,7 +422,7 @@ namespace ZenviZa
             // joinWEPKey3TextBox
             // 
             this.joinWEPKey3TextBox.Location = new System.Drawing.Point(113, 389);
-            this.joinWEPKey3TextBox.MaxLength = 13;
+            this.joinWEPKey3TextBox.MaxLength = 26;
             this.joinWEPKey3TextBox.Name = "joinWEPKey3TextBox";
             this.joinWEPKey3TextBox.Size = new System.Drawing.Size(158, 21);
             this.joinWEPKey3TextBox.TabIndex = 18;
@@ -439,7 +439,7 @@ namespace ZenviZa
             // joinWEPKey2TextBox
             // 
             this.joinWEPKey2TextBox.Location = new System.Drawing.Point(113, 362);
-            this.joinWEPKey2TextBox.MaxLength = 13;
+            this.joinWEPKey2TextBox.MaxLength = 26;
             this.joinWEPKey2TextBox.Name = "joinWEPKey2TextBox";
             this.joinWEPKey2TextBox.Size = new System.Drawing.Size(158, 21);
             this.joinWEPKey2TextBox.TabIndex = 17;
@@ -456,7 +456,7 @@ namespace ZenviZa
             // joinWEPKey1TextBox
             // 
             this.joinWEPKey1TextBox.Location = new System.Drawing.Point(113, 335);
-            this.joinWEPKey1TextBox.MaxLength = 13;
+            this.joinWEPKey1TextBox.MaxLength = 26;
             this.joinWEPKey1TextBox.Name = "joinWEPKey1TextBox";
             this.joinWEPKey1TextBox.Size = new System.Drawing.Size(158, 21);
             this.joinWEPKey1TextBox.TabIndex = 16;
@@ -473,7 +473,7 @@ namespace ZenviZa
             // joinWEPKey0TextBox
             // 
             this.joinWEPKey0TextBox.Location = new System.Drawing.Point(113, 308);
-            this.joinWEPKey0TextBox.MaxLength = 13;
+            this.joinWEPKey0TextBox.MaxLength = 26;
             this.joinWEPKey0TextBox.Name = "joinWEPKey0TextBox";
             this.joinWEPKey0TextBox.Size = new System.Drawing.Size(158, 21);
             this.joinWEPKey0TextBox.TabIndex = 15;

@@ -450,11 +450,13 @@ namespace ZenviZa
         {
             string validPort = "";
 
-            // Five characters at most means Convert.ToInt32 cannot overflow. For example, 99999
+            // Five characters at most means the parse below cannot overflow. For example, 99999
             // passes this check and is then dropped by the range test.
             if (portTextBox.Text != "" && portTextBox.Text != null && portTextBox.Text.Length > 0 && portTextBox.Text.Length <= 5)
             {
-                int port = Convert.ToInt32(portTextBox.Text);
+                int port;
+                // Text that is not a number, such as pasted letters, leaves port at 0.
+                int.TryParse(portTextBox.Text, out port);
                 // Port 0 is rejected here even though the device line declares a lower limit of 0.
                 if (port > 0 && port <= 65535)
                 {
@@ -580,9 +582,9 @@ namespace ZenviZa
                     break;
             }
 
-            // Up to 13 characters are accepted. For example, "1A2B3C4D5E" passes, while "1a2b" is
-            // rejected whole because lowercase hex is not allowed.
-            if ( wepString.Length <= 13 )
+            // Up to 26 characters (a 128-bit key) are accepted. For example, "1A2B3C4D5E" passes,
+            // while "1a2b" is rejected whole because lowercase hex is not allowed.
+            if ( wepString.Length <= 26 )
             {
                 foreach (char c in wepString)
                 {

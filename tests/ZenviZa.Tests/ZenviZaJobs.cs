@@ -86,17 +86,18 @@ namespace ZenviZa.Tests
             return true;
         }
 
-        void ConnectOverNetwork()
+        void ConnectOverNetwork(int port = 0)
         {
+            if (port == 0) port = program.Port;
             Find<RadioButton>(form, "networkRadioButton").Checked = true;
             Control("ipTextBox").Text = "127.0.0.1";
             // Typed key by key, with letters and a Backspace between the digits: only digits stay.
             Control("portTextBox").Text = "";
-            Type(Control("portTextBox"), "x\b" + string.Join("a", program.Port.ToString().ToCharArray()) + "Z");
-            Assert.Equal(program.Port.ToString(), Control("portTextBox").Text);
+            Type(Control("portTextBox"), "x\b" + string.Join("a", port.ToString().ToCharArray()) + "Z");
+            Assert.Equal(port.ToString(), Control("portTextBox").Text);
             Click(form, "connectButton");
-            WaitFor(() => Control("connectedToLabel").Text == "Connected to 127.0.0.1:" + program.Port);
-            Assert.Equal("Connected to 127.0.0.1:" + program.Port, Control("connectedToLabel").Text);
+            WaitFor(() => Control("connectedToLabel").Text == "Connected to 127.0.0.1:" + port);
+            Assert.Equal("Connected to 127.0.0.1:" + port, Control("connectedToLabel").Text);
         }
 
         /// <summary>Types text into a box key by key, as the keyboard's characters reach it (WM_CHAR).</summary>
@@ -167,6 +168,59 @@ namespace ZenviZa.Tests
         }
 
         [Fact]
+        public void AReplyStartingWithZeroIsShownAndThePrintersCloseIsReported()
+        {
+            TcpListener peer = new TcpListener(IPAddress.Loopback, 0);
+            peer.Start();
+            int port = ((IPEndPoint)peer.LocalEndpoint).Port;
+            new Thread(() =>
+            {
+                try
+                {
+                    using (TcpClient client = peer.AcceptTcpClient())
+                    {
+                        Thread.Sleep(1000);
+                        client.GetStream().Write(new byte[] { 0, (byte)'O', (byte)'K' }, 0, 3);
+                        Thread.Sleep(500);
+                    }
+                }
+                catch (SocketException) { }
+            }) { IsBackground = true }.Start();
+            try
+            {
+                ConnectOverNetwork(port);
+                Assert.True(OutputShows("OK"));
+                Assert.True(WaitFor(() => Control("connectedToLabel").Text == "Disconnected from 127.0.0.1:" + port));
+                Assert.True(Control("connectButton").Enabled);
+            }
+            finally
+            {
+                peer.Stop();
+            }
+        }
+
+        [Fact]
+        public void AFailedOrUnusableNetworkPortIsReported()
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int closedPort = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            Find<RadioButton>(form, "networkRadioButton").Checked = true;
+            Control("ipTextBox").Text = "127.0.0.1";
+            Control("portTextBox").Text = closedPort.ToString();
+            Click(form, "connectButton");
+            Assert.True(WaitFor(() => Control("connectedToLabel").Text == "Disconnected from 127.0.0.1:" + closedPort));
+            Assert.True(Control("connectButton").Enabled);
+
+            // Pasted letters: the port is unusable, and the connection falls back as for port 0.
+            Control("portTextBox").Text = "12ab";
+            Click(form, "connectButton");
+            Assert.True(WaitFor(() => !Control("connectedToLabel").Text.StartsWith("Connecting")));
+            Assert.EndsWith("127.0.0.1:12ab", Control("connectedToLabel").Text);
+        }
+
+        [Fact]
         public void SetupWifiJoinModeSendsTheDialogsLines()
         {
             ConnectOverNetwork();
@@ -178,9 +232,12 @@ namespace ZenviZa.Tests
                 Find<TextBox>(wifi, "joinSSIDTextBox").Text = "Office_Net 1";
                 Find<TextBox>(wifi, "joinPasswordTextBox").Text = "secret-pass";
                 Find<TextBox>(wifi, "portTextBox").Text = "9200";
+                // A 128-bit key: 26 hex digits.
+                Find<TextBox>(wifi, "joinWEPKey0TextBox").Text = "0123456789ABCDEF0123456789";
                 Click(wifi, "confirmButton");
             }
             Assert.True(WaitFor(() => program.Printer.ValueOf("WIFI Join Passphrase") == "secret-pass"));
+            Assert.Equal("0123456789ABCDEF0123456789", program.Printer.ValueOf("WIFI Join WEP Key[0]"));
             Assert.Equal("Office_Net 1", program.Printer.ValueOf("WIFI Join SSID"));
             Assert.Equal("1", program.Printer.ValueOf("WIFI Mode"));
             Assert.Equal("9200", program.Printer.ValueOf("WIFI Port"));
@@ -198,9 +255,12 @@ namespace ZenviZa.Tests
                 Find<RadioButton>(wifi, "accessPointRadioButton").Checked = true;
                 Find<TextBox>(wifi, "broadcastSSIDTextBox").Text = "short";
                 Find<TextBox>(wifi, "passwordTextBox").Text = "apkey123";
+                // Pasted letters make no port, so no port line is sent.
+                Find<TextBox>(wifi, "portTextBox").Text = "92ab";
                 Click(wifi, "confirmButton");
             }
             Assert.True(WaitFor(() => program.Printer.ValueOf("WIFI WPA Passphrase") == "apkey123"));
+            Assert.DoesNotContain("92ab", program.LogText);
             Assert.Equal("0", program.Printer.ValueOf("WIFI Mode"));
             Assert.Null(program.Printer.ValueOf("WIFI Broadcast ESSID"));
         }
