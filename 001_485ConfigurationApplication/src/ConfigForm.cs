@@ -739,7 +739,8 @@ namespace _485_Configuration_Application
             // While loop will exit in 3 seconds or if it was reclicked to read
             while (timer.ElapsedMilliseconds < 3000 && !reread) { }
             timer.Reset();
-			BeginInvoke((Action)(() => readStatus.Text = ""));
+			// A window closed meanwhile (Quit) has no label left to clear.
+			if (!IsDisposed) BeginInvoke((Action)(() => readStatus.Text = ""));
             timer.Stop();
 		}
 

@@ -450,7 +450,7 @@ namespace _485_Configuration_Application
       private void outputDirectoryBox_TextChanged(object sender, EventArgs e)
       {
          // GetFullPath turns the text into an absolute path. Text that is no path, such as an
-         // empty box, is kept as typed, as savePreferences does.
+         // empty value, is kept as it is, as savePreferences does.
          try
          {
             ActiveConfig.outputDirectory = (Path.GetFullPath(outputDirectoryBox.Text));

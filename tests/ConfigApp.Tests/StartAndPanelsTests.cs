@@ -146,7 +146,7 @@ namespace ConfigApp.Tests
                 using (Preferences preferences = new Preferences())
                 {
                     UI.Find<TextBox>(preferences, "outputDirectoryBox").Text = "/tmp";
-                    // A cleared box is taken as typed.
+                    // Text that is no path is kept as it is.
                     UI.Find<TextBox>(preferences, "outputDirectoryBox").Text = "";
                     preferences.savePreferences();
                 }
