@@ -177,12 +177,12 @@ namespace _485_Configuration_Application
 					byteCount = m_serialPort.Read(buffer, 0, buffer.Length);
 				    //Get the ASCII string from the response that was read
 
-				    // Appended, so a reply that arrives over several reads is kept whole until its
-				    // terminator.
-				    tString += System.Text.Encoding.ASCII.GetString(buffer, 0, byteCount);
-
 				    //Set the AsciiString property to this read's text
 				    asciiString = System.Text.Encoding.ASCII.GetString(buffer, 0, byteCount);
+
+				    // Appended, so a reply that arrives over several reads is kept whole until its
+				    // terminator.
+				    tString += asciiString;
 
 				    //Convert from ASCII to hex
 				    asciiToHex(ref hexString, asciiString);
@@ -220,10 +220,9 @@ namespace _485_Configuration_Application
              Int32 byteCount = m_serialPort.Read(buffer, 0, buffer.Length);
 
               //Get the ASCII string from the response that was read
-             tString += System.Text.Encoding.ASCII.GetString(buffer, 0, byteCount);
-
              //Set the AsciiString property
              asciiString = System.Text.Encoding.ASCII.GetString(buffer, 0, byteCount);
+             tString += asciiString;
 
              //Convert from ASCII to hex
              asciiToHex(ref hexString, asciiString);
