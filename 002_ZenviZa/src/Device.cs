@@ -4,9 +4,10 @@ using System.Threading;
 namespace ZenviZa {
     /// <summary>
     /// Base for a connection that reads replies on its own thread and posts them to the shared
-    /// config form.
+    /// config form. Subclasses supply the transport, and keepReading with readThread let
+    /// connectAndRead keep a background reader running.
     /// </summary>
-    public abstract partial class Device {
+    public abstract class Device {
         protected Thread readThread;
         public static IXLATOConfigurationForm configForm = IXLATOConfigurationForm.Instance;
         protected String mostRecentOutMessage;
@@ -34,6 +35,15 @@ namespace ZenviZa {
             }
         }
         protected abstract byte[] read();
+        /// <summary>
+        /// Hands the stored error to the caller once and clears it, so a second call returns null
+        /// until a new error is recorded; read and clear are not locked together.
+        /// </summary>
+        public Exception consumeMostRecentException() {
+            Exception returnable = mostRecentException;
+            mostRecentException = null;
+            return returnable;
+        }
         /// <summary>What read() returns when it read nothing, told apart by reference.</summary>
         protected static readonly byte[] nothingRead = { 0x0 };
     }

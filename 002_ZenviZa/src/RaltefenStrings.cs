@@ -1,25 +1,4 @@
-using System;
-using System.IO.Ports;
-using System.Threading;
-using System.Windows.Forms;
-
 namespace ZenviZa {
-    /// <summary>
-    /// Base for a connected printer; subclasses supply the transport, and keepReading with
-    /// readThread let connectAndRead keep a background reader running.
-    /// </summary>
-    public abstract partial class Device {
-        /// <summary>
-        /// Hands the stored error to the caller once and clears it, so a second call returns null
-        /// until a new error is recorded; read and clear are not locked together.
-        /// </summary>
-        public Exception consumeMostRecentException() {
-            Exception returnable = mostRecentException;
-            mostRecentException = null;
-            return returnable;
-        }
-    }
-
     internal class RaltefenStrings {
         public RaltefenStrings() {
             //no-op
