@@ -4,8 +4,8 @@
 set -eu
 top=$(cd "$(dirname "$0")" && pwd)
 case "${1:-}" in
-    zenviza) dir=$top/002_ZenviZa/bin/Debug/net48; exe=ZenviZa.exe ;;
-    485) dir=$top/001_485ConfigurationApplication/bin/Debug/net48; exe=485ConfigurationApplication.exe ;;
+    zenviza) dir=$top/ZenviZa/bin/Debug/net48; exe=ZenviZa.exe ;;
+    485) dir=$top/485ConfigurationApplication/bin/Debug/net48; exe=485ConfigurationApplication.exe ;;
     *) echo "usage: $0 zenviza|485" >&2; exit 2 ;;
 esac
 cd "$dir"

@@ -4,7 +4,7 @@
 # and a socat bridge that offers it as a serial port at $PRINTER_TTY (/dev/ttyUSB-printer by
 # default). Runs until stopped with Ctrl+C.
 set -u
-table=$(realpath "${2:-$(dirname "$0")/../001_485ConfigurationApplication/src/Resources/DefaultNativeConfig.txt}")
+table=$(realpath "${2:-$(dirname "$0")/../485ConfigurationApplication/src/Resources/DefaultNativeConfig.txt}")
 cd "$(dirname "$0")/.."
 port=${1:-9100}
 tty=${PRINTER_TTY:-/dev/ttyUSB-printer}
