@@ -36,7 +36,7 @@ namespace _485_Configuration_Application
         {
             // new number of dots
             // offsets / scaling -- all will suffice if scaling is slightly bigger than real
-            double newLengthDots = ((trueMeasure - ((double)(CalculateDotsInches.dotCountIntercept)) / 1000.0) * DPI / (double)(CalculateDotsInches.dotCountFactor / 10000.0));
+            double newLengthDots = ((trueMeasure - CalculateDotsInches.dotCountIntercept / 1000.0) * DPI / (CalculateDotsInches.dotCountFactor / 10000.0));
             // The cast truncates toward zero, so 812.9 dots becomes 812.
             return (int)(newLengthDots);
         }
@@ -44,24 +44,25 @@ namespace _485_Configuration_Application
         public static double convertDotsToTrueMeasurement(int dots)
         {
             // Example: factor 10000 and intercept 0 give 406 dots / 203 DPI = 2.0.
-            double oldLength = dots * (CalculateDotsInches.dotCountFactor / 10000.0) / DPI + (double)CalculateDotsInches.dotCountIntercept / 1000.0;
+            double oldLength = dots * (CalculateDotsInches.dotCountFactor / 10000.0) / DPI + CalculateDotsInches.dotCountIntercept / 1000.0;
             return oldLength;
         }
 
         public static int calculateDRM()
         {
             // Thresholds are checked from long to short, so the last match wins. At 203 DPI a
-            // 500-dot tag (< 2.219 x 203 ~ 450.4? no, 500 > 450.4, but < 683.9) gives tag_flip 2.
+            // 500-dot tag lies between 2.219 x 203 (450.4) and 3.369 x 203 (683.9), so it gives
+            // tag_flip 2.
             int tag_flip = 1; // normal condition
 
-            double crit_dots = 6.687 * (double)DPI;
-            if ((double)tagLengthDots < crit_dots) tag_flip = 1;
+            double crit_dots = 6.687 * DPI;
+            if (tagLengthDots < crit_dots) tag_flip = 1;
 
-            crit_dots = 3.369 * (double)DPI;
-            if ((double)tagLengthDots < crit_dots) tag_flip = 2;
+            crit_dots = 3.369 * DPI;
+            if (tagLengthDots < crit_dots) tag_flip = 2;
 
-            crit_dots = 2.219 * (double)DPI;
-            if ((double)tagLengthDots < crit_dots) tag_flip = 3;
+            crit_dots = 2.219 * DPI;
+            if (tagLengthDots < crit_dots) tag_flip = 3;
 
             // calc DRM from cutter location, while keeping above critical value
             tagDRM = convertTrueMeasurementToDots(6.688) - tagLengthDots * tag_flip;
@@ -73,7 +74,7 @@ namespace _485_Configuration_Application
         {
             // tagLengthDots must be nonzero or the modulo throws DivideByZeroException; a negative
             // sum gives a negative result in C#.
-            calcSPG = (BMPrintlineSteps + tagLengthDots - tagDRM + (int)cutterOffset) % tagLengthDots;
+            calcSPG = (BMPrintlineSteps + tagLengthDots - tagDRM + cutterOffset) % tagLengthDots;
             return calcSPG;
         }
     }

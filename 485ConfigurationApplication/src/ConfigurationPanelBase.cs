@@ -392,7 +392,6 @@ namespace _485_Configuration_Application
             if (paramStr.Length <= 0)
                 return Int32.MaxValue;
 
-            byte[] tempBuff = new byte[8];
             byte[] paramData = Encoding.ASCII.GetBytes(paramStr + "\0");
             return getParamMin(ref paramData[0]);
         }
@@ -407,7 +406,6 @@ namespace _485_Configuration_Application
             if (paramStr.Length <= 0)
                 return Int32.MinValue;
 
-            byte[] tempBuff = new byte[8];
             byte[] paramData = Encoding.ASCII.GetBytes(paramStr + "\0");
             return getParamMax(ref paramData[0]);
         }

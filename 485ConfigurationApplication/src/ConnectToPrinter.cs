@@ -299,7 +299,7 @@ public static extern IntPtr SendMessage(IntPtr hWnd, uint Msg, IntPtr wParam, In
         {
             this.splitContainer1.Panel2.SuspendLayout();
             this.splitContainer1.Panel2.Controls.Clear();
-            this.splitContainer1.Panel2.Controls.Add((Control)this.interfacePanelList[indexInConfigurationPanelList]);
+            this.splitContainer1.Panel2.Controls.Add(this.interfacePanelList[indexInConfigurationPanelList]);
             this.splitContainer1.Panel2.ResumeLayout(true);
             this.Refresh();
             this.splitContainer1.Panel2.Show();

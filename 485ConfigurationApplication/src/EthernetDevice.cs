@@ -111,7 +111,7 @@ namespace _485_Configuration_Application
             catch(Exception e)
             {
                 // A failed connect leaves socket null, which monitorConnect reads as failure.
-                mostRecentException = e; //error handling used in Base_Device
+                mostRecentException = e; //error handling used in Device
                 tmpSocket.Close();
             }
         }
@@ -132,7 +132,7 @@ namespace _485_Configuration_Application
             }
             catch (Exception e)
             {
-                mostRecentException = e; //error handling used in Base_Device
+                mostRecentException = e; //error handling used in Device
             }
         }
 
@@ -152,7 +152,7 @@ namespace _485_Configuration_Application
             }
             catch (Exception e)
             {
-                mostRecentException = e; //error handling used in Base_Device
+                mostRecentException = e; //error handling used in Device
                 canRead = false;
                 //propagation may not be appropraite here becuz it doesnt really matter if the read fails...doesnt cause an error
             }

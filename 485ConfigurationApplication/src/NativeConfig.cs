@@ -1019,7 +1019,7 @@ namespace _485_Configuration_Application
                 // IndexOutOfRangeException.
                 if (raw[i].Trim().Length < 1)
                 {
-                    descriptionBlocks.Add((String[])description.ToArray());
+                    descriptionBlocks.Add(description.ToArray());
                     description = new List<String>();
                 }
                 else description.Add(raw[i]);
@@ -1029,7 +1029,7 @@ namespace _485_Configuration_Application
             if (description.Count > 0) descriptionBlocks.Add(description.ToArray());
             for (int i = 0; i < descriptionBlocks.Count; i++)
             {
-                String[] block = (String[])descriptionBlocks[i];
+                String[] block = descriptionBlocks[i];
                 // The second line of each block names the parameter: the text from index 4 up to
                 // the first comma. For "*MX FOO,0" that gives "FOO". A line shorter than four
                 // characters, or one whose first comma comes before index 4, makes Substring
@@ -1079,9 +1079,6 @@ namespace _485_Configuration_Application
         // UPLOAD TO PRINTER => write bytes to a new .mxd file
         public void writeMXDBytesToFile(byte[] mxdBytes)
         {
-            String theDir = Directory.GetCurrentDirectory();
-            String me = System.Environment.CurrentDirectory;
-
         }
 
         // a text reader to process the .mxd bytes downloaded from the printer
@@ -1184,7 +1181,7 @@ namespace _485_Configuration_Application
             {
                 ActiveConfig.parseFile = false;
                 MXDEntry.processCharacter(c);
-                entry += (c).ToString();
+                entry += c.ToString();
                 // An entry ends only on a carriage return (13). A file with bare LF endings builds
                 // one growing entry, and text after the last CR stays in the static entry field
                 // and is prepended to the next parse.

@@ -14,13 +14,11 @@ namespace _485_Configuration_Application
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            String theDir = Directory.GetCurrentDirectory();
             // The native library search path is set to the working directory before loadDefaults
             // and the form are created, since both may depend on it.
-            MXDEntry.SetDllDirectory(theDir);
+            MXDEntry.SetDllDirectory(Directory.GetCurrentDirectory());
             ActiveConfig.loadDefaults();
-            ConfigForm mainForm = new ConfigForm();
-            Application.Run(mainForm);
+            Application.Run(new ConfigForm());
         }
     }
 }

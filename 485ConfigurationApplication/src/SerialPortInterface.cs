@@ -258,13 +258,10 @@ namespace _485_Configuration_Application
         //Converts ASCII characters into hex strings
 		private void asciiToHex(ref String hexStringOut, String asciiStringIn)
 		{
-			//Get the asciiStringIn's length and reference the bytes
-			String tString = asciiStringIn;
-
-			for (int i = 0; i < (int)tString.Length; i++)
+			for (int i = 0; i < asciiStringIn.Length; i++)
 			{
 				//Get character and convert to character code
-				char tempChar = tString[i];
+				char tempChar = asciiStringIn[i];
 				// Each character gives two hex digits, appended to the existing hexString. For
 				// example, '\n' (10) gives "0A" and 'A' (65) gives "41".
 				int decValue = Convert.ToInt32(tempChar);

@@ -86,7 +86,7 @@ namespace _485_Configuration_Application
             // back the code the ticker already holds. Only indexes 0..7 give a code inside the
             // ticker's 0..7 range.
             int baudRateIndex = Math.Abs((sender as System.Windows.Forms.ComboBox).SelectedIndex - 7);
-            baudrateTicker.Value = (decimal)baudRateIndex;
+            baudrateTicker.Value = baudRateIndex;
         }
 
 

@@ -27,7 +27,6 @@ namespace ZenviZa
             readThread = null;
 
             // create socket Object
-            socket = null;
             socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
         }
 
@@ -246,7 +245,7 @@ namespace ZenviZa
         /// <returns></returns>
         public override String getName()
         {
-            return ipAddress.ToString() + ":" + port.ToString();
+            return ipAddress + ":" + port;
         }
 
         /// <summary>

@@ -27,7 +27,6 @@ namespace ZenviZa
         {
             // Load the embedded file
             Assembly assy = Assembly.GetExecutingAssembly();
-            string[] resources1 = assy.GetManifestResourceNames();
             string resourceName = "ZenviZa.Resources.placeholder.html";
             string fullText = "";
 
