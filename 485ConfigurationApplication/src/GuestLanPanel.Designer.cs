@@ -18,11 +18,11 @@ namespace _485_Configuration_Application
 			this.guestLanSubnetLabel = new System.Windows.Forms.Label();
 			this.guestLanGatewayLabel = new System.Windows.Forms.Label();
 			this.guestLanIPLabel = new System.Windows.Forms.Label();
-			this.guestLaActiveCheck = new System.Windows.Forms.CheckBox();
-			this.guestLRadio = new System.Windows.Forms.RadioButton();
-			this.guestYRButton = new System.Windows.Forms.RadioButton();
-			this.guestYRLabel = new System.Windows.Forms.Label();
-			this.guestLRLabel = new System.Windows.Forms.Label();
+			this.guestLanActiveCheck = new System.Windows.Forms.CheckBox();
+			this.guestLan100MbpsRadioButton = new System.Windows.Forms.RadioButton();
+			this.guestLan1GbpsRadioButton = new System.Windows.Forms.RadioButton();
+			this.guestLan1GbpsLabel = new System.Windows.Forms.Label();
+			this.guestLan100MbpsLabel = new System.Windows.Forms.Label();
 			this.guestLanDHCPEndLabel = new System.Windows.Forms.Label();
 			this.guestLanDHCPStartLabel = new System.Windows.Forms.Label();
 			this.guestLanGroupBox = new System.Windows.Forms.GroupBox();
@@ -79,7 +79,7 @@ namespace _485_Configuration_Application
 			this.panel1.AutoScroll = true;
 			this.panel1.AutoScrollMargin = new System.Drawing.Size(0, 30);
 			this.panel1.Controls.Add(this.guestLanGroupBox);
-			this.panel1.Controls.Add(this.guestLaActiveCheck);
+			this.panel1.Controls.Add(this.guestLanActiveCheck);
 			// 
 			// guestLanPortLabel
 			// 
@@ -121,62 +121,62 @@ namespace _485_Configuration_Application
 			this.guestLanIPLabel.TabIndex = 8;
 			this.guestLanIPLabel.Text = "Static IP";
 			// 
-			// guestLaActiveCheck
+			// guestLanActiveCheck
 			// 
-			this.guestLaActiveCheck.AutoSize = true;
-			this.guestLaActiveCheck.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.guestLaActiveCheck.Location = new System.Drawing.Point(27, 30);
-			this.guestLaActiveCheck.Name = "guestLaActiveCheck";
-			this.guestLaActiveCheck.Size = new System.Drawing.Size(143, 23);
-			this.guestLaActiveCheck.TabIndex = 13;
-			this.guestLaActiveCheck.Text = "Enable Interface";
-			this.guestLaActiveCheck.UseVisualStyleBackColor = true;
-			this.guestLaActiveCheck.CheckedChanged += new System.EventHandler(this.GuestLaActiveCheck_CheckedChanged);
+			this.guestLanActiveCheck.AutoSize = true;
+			this.guestLanActiveCheck.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.guestLanActiveCheck.Location = new System.Drawing.Point(27, 30);
+			this.guestLanActiveCheck.Name = "guestLanActiveCheck";
+			this.guestLanActiveCheck.Size = new System.Drawing.Size(143, 23);
+			this.guestLanActiveCheck.TabIndex = 13;
+			this.guestLanActiveCheck.Text = "Enable Interface";
+			this.guestLanActiveCheck.UseVisualStyleBackColor = true;
+			this.guestLanActiveCheck.CheckedChanged += new System.EventHandler(this.GuestLanActiveCheck_CheckedChanged);
 			// 
-			// guestLRadio
+			// guestLan100MbpsRadioButton
 			// 
-			this.guestLRadio.Anchor = System.Windows.Forms.AnchorStyles.Top;
-			this.guestLRadio.AutoSize = true;
-			this.guestLRadio.Location = new System.Drawing.Point(180, 265);
-			this.guestLRadio.Name = "guestLRadio";
-			this.guestLRadio.Size = new System.Drawing.Size(128, 23);
-			this.guestLRadio.TabIndex = 25;
-			this.guestLRadio.TabStop = true;
-			this.guestLRadio.UseVisualStyleBackColor = true;
-			this.guestLRadio.MouseDown += new System.Windows.Forms.MouseEventHandler(this.GuestLRadio_MouseDown);
+			this.guestLan100MbpsRadioButton.Anchor = System.Windows.Forms.AnchorStyles.Top;
+			this.guestLan100MbpsRadioButton.AutoSize = true;
+			this.guestLan100MbpsRadioButton.Location = new System.Drawing.Point(180, 265);
+			this.guestLan100MbpsRadioButton.Name = "guestLan100MbpsRadioButton";
+			this.guestLan100MbpsRadioButton.Size = new System.Drawing.Size(128, 23);
+			this.guestLan100MbpsRadioButton.TabIndex = 25;
+			this.guestLan100MbpsRadioButton.TabStop = true;
+			this.guestLan100MbpsRadioButton.UseVisualStyleBackColor = true;
+			this.guestLan100MbpsRadioButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.GuestLanSpeedRadio_MouseDown);
 			// 
-			// guestYRButton
+			// guestLan1GbpsRadioButton
 			// 
-			this.guestYRButton.Anchor = System.Windows.Forms.AnchorStyles.Top;
-			this.guestYRButton.AutoSize = true;
-			this.guestYRButton.Location = new System.Drawing.Point(360, 265);
-			this.guestYRButton.Name = "guestYRButton";
-			this.guestYRButton.Size = new System.Drawing.Size(132, 23);
-			this.guestYRButton.TabIndex = 24;
-			this.guestYRButton.TabStop = true;
-			this.guestYRButton.UseVisualStyleBackColor = true;
-			this.guestYRButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.GuestLRadio_MouseDown);
+			this.guestLan1GbpsRadioButton.Anchor = System.Windows.Forms.AnchorStyles.Top;
+			this.guestLan1GbpsRadioButton.AutoSize = true;
+			this.guestLan1GbpsRadioButton.Location = new System.Drawing.Point(360, 265);
+			this.guestLan1GbpsRadioButton.Name = "guestLan1GbpsRadioButton";
+			this.guestLan1GbpsRadioButton.Size = new System.Drawing.Size(132, 23);
+			this.guestLan1GbpsRadioButton.TabIndex = 24;
+			this.guestLan1GbpsRadioButton.TabStop = true;
+			this.guestLan1GbpsRadioButton.UseVisualStyleBackColor = true;
+			this.guestLan1GbpsRadioButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.GuestLanSpeedRadio_MouseDown);
 			// 
-			// guestYRLabel
+			// guestLan1GbpsLabel
 			// 
-			this.guestYRLabel.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.guestYRLabel.Location = new System.Drawing.Point(369, 243);
-			this.guestYRLabel.Name = "guestYRLabel";
-			this.guestYRLabel.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-			this.guestYRLabel.Size = new System.Drawing.Size(123, 19);
-			this.guestYRLabel.TabIndex = 30;
-			this.guestYRLabel.Text = "1-Gbps Mode";
+			this.guestLan1GbpsLabel.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.guestLan1GbpsLabel.Location = new System.Drawing.Point(369, 243);
+			this.guestLan1GbpsLabel.Name = "guestLan1GbpsLabel";
+			this.guestLan1GbpsLabel.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+			this.guestLan1GbpsLabel.Size = new System.Drawing.Size(123, 19);
+			this.guestLan1GbpsLabel.TabIndex = 30;
+			this.guestLan1GbpsLabel.Text = "1-Gbps Mode";
 			// 
-			// guestLRLabel
+			// guestLan100MbpsLabel
 			// 
-			this.guestLRLabel.Anchor = System.Windows.Forms.AnchorStyles.None;
-			this.guestLRLabel.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.guestLRLabel.Location = new System.Drawing.Point(205, 243);
-			this.guestLRLabel.Name = "guestLRLabel";
-			this.guestLRLabel.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-			this.guestLRLabel.Size = new System.Drawing.Size(105, 19);
-			this.guestLRLabel.TabIndex = 29;
-			this.guestLRLabel.Text = "100 Mbps Mode";
+			this.guestLan100MbpsLabel.Anchor = System.Windows.Forms.AnchorStyles.None;
+			this.guestLan100MbpsLabel.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.guestLan100MbpsLabel.Location = new System.Drawing.Point(205, 243);
+			this.guestLan100MbpsLabel.Name = "guestLan100MbpsLabel";
+			this.guestLan100MbpsLabel.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+			this.guestLan100MbpsLabel.Size = new System.Drawing.Size(105, 19);
+			this.guestLan100MbpsLabel.TabIndex = 29;
+			this.guestLan100MbpsLabel.Text = "100 Mbps Mode";
 			// 
 			// guestLanDHCPEndLabel
 			// 
@@ -222,14 +222,14 @@ namespace _485_Configuration_Application
 			this.guestLanGroupBox.Controls.Add(this.guestLanIP2);
 			this.guestLanGroupBox.Controls.Add(this.guestLanIP1);
 			this.guestLanGroupBox.Controls.Add(this.guestLanIP0);
-			this.guestLanGroupBox.Controls.Add(this.guestLaActiveCheck);
-			this.guestLanGroupBox.Controls.Add(this.guestLRadio);
+			this.guestLanGroupBox.Controls.Add(this.guestLanActiveCheck);
+			this.guestLanGroupBox.Controls.Add(this.guestLan100MbpsRadioButton);
 			this.guestLanGroupBox.Controls.Add(this.guestLanPortLabel);
-			this.guestLanGroupBox.Controls.Add(this.guestYRButton);
+			this.guestLanGroupBox.Controls.Add(this.guestLan1GbpsRadioButton);
 			this.guestLanGroupBox.Controls.Add(this.guestLanSubnetLabel);
-			this.guestLanGroupBox.Controls.Add(this.guestYRLabel);
+			this.guestLanGroupBox.Controls.Add(this.guestLan1GbpsLabel);
 			this.guestLanGroupBox.Controls.Add(this.guestLanGatewayLabel);
-			this.guestLanGroupBox.Controls.Add(this.guestLRLabel);
+			this.guestLanGroupBox.Controls.Add(this.guestLan100MbpsLabel);
 			this.guestLanGroupBox.Controls.Add(this.guestLanIPLabel);
 			this.guestLanGroupBox.Controls.Add(this.guestLanDHCPEndLabel);
 			this.guestLanGroupBox.Controls.Add(this.guestLanDHCPStartLabel);
@@ -602,11 +602,11 @@ namespace _485_Configuration_Application
 		private System.Windows.Forms.Label guestLanSubnetLabel;
 		private System.Windows.Forms.Label guestLanGatewayLabel;
 		private System.Windows.Forms.Label guestLanIPLabel;
-		private System.Windows.Forms.CheckBox guestLaActiveCheck;
-		private System.Windows.Forms.RadioButton guestLRadio;
-		private System.Windows.Forms.RadioButton guestYRButton;
-		private System.Windows.Forms.Label guestYRLabel;
-		private System.Windows.Forms.Label guestLRLabel;
+		private System.Windows.Forms.CheckBox guestLanActiveCheck;
+		private System.Windows.Forms.RadioButton guestLan100MbpsRadioButton;
+		private System.Windows.Forms.RadioButton guestLan1GbpsRadioButton;
+		private System.Windows.Forms.Label guestLan1GbpsLabel;
+		private System.Windows.Forms.Label guestLan100MbpsLabel;
 		private System.Windows.Forms.Label guestLanDHCPEndLabel;
 		private System.Windows.Forms.Label guestLanDHCPStartLabel;
 		private System.Windows.Forms.GroupBox guestLanGroupBox;

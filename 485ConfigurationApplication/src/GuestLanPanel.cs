@@ -13,18 +13,18 @@ namespace _485_Configuration_Application
 			InitializeComponent();
 		}
 
-		private void GuestLaActiveCheck_CheckedChanged(object sender, System.EventArgs e)
+		private void GuestLanActiveCheck_CheckedChanged(object sender, System.EventArgs e)
 		{
-			guestLanGroupBox.Enabled = guestLaActiveCheck.Checked;
+			guestLanGroupBox.Enabled = guestLanActiveCheck.Checked;
 		}
 
 		/// <summary>
 		/// As in LanguagePanel, a user's click sets the choice; setting Checked in code does not pass here.
 		/// </summary>
-		private void GuestLRadio_MouseDown(object sender, MouseEventArgs e)
+		private void GuestLanSpeedRadio_MouseDown(object sender, MouseEventArgs e)
 		{
-			guestLRadio.Checked = (sender == guestLRadio);
-			guestYRButton.Checked = (sender == guestYRButton);
+			guestLan100MbpsRadioButton.Checked = (sender == guestLan100MbpsRadioButton);
+			guestLan1GbpsRadioButton.Checked = (sender == guestLan1GbpsRadioButton);
 		}
 	}
 }

@@ -15,16 +15,16 @@ namespace _485_Configuration_Application
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.lrLabel = new System.Windows.Forms.Label();
-			this.ylrLabel = new System.Windows.Forms.Label();
+			this.lan100MbpsLabel = new System.Windows.Forms.Label();
+			this.lan1GbpsLabel = new System.Windows.Forms.Label();
 			this.lanPortLabel = new System.Windows.Forms.Label();
 			this.lanSubnetLabel = new System.Windows.Forms.Label();
 			this.lanGatewayLabel = new System.Windows.Forms.Label();
 			this.lanIPLabel = new System.Windows.Forms.Label();
 			this.lanDHCPEndLabel = new System.Windows.Forms.Label();
 			this.lanDHCPStartLabel = new System.Windows.Forms.Label();
-			this.YWButton = new System.Windows.Forms.RadioButton();
-			this.LWButton = new System.Windows.Forms.RadioButton();
+			this.lan1GbpsRadioButton = new System.Windows.Forms.RadioButton();
+			this.lan100MbpsRadioButton = new System.Windows.Forms.RadioButton();
 			this.activeCheck = new System.Windows.Forms.CheckBox();
 			this.lanGroupBox = new System.Windows.Forms.GroupBox();
 			this.lanDHCPCheck = new System.Windows.Forms.CheckBox();
@@ -82,26 +82,26 @@ namespace _485_Configuration_Application
 			this.panel1.Controls.Add(this.lanGroupBox);
 			this.panel1.Controls.Add(this.activeCheck);
 			// 
-			// lrLabel
+			// lan100MbpsLabel
 			// 
-			this.lrLabel.Anchor = System.Windows.Forms.AnchorStyles.None;
-			this.lrLabel.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.lrLabel.Location = new System.Drawing.Point(205, 253);
-			this.lrLabel.Name = "lrLabel";
-			this.lrLabel.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-			this.lrLabel.Size = new System.Drawing.Size(105, 19);
-			this.lrLabel.TabIndex = 29;
-			this.lrLabel.Text = "100 Mbps Mode";
+			this.lan100MbpsLabel.Anchor = System.Windows.Forms.AnchorStyles.None;
+			this.lan100MbpsLabel.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lan100MbpsLabel.Location = new System.Drawing.Point(205, 253);
+			this.lan100MbpsLabel.Name = "lan100MbpsLabel";
+			this.lan100MbpsLabel.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+			this.lan100MbpsLabel.Size = new System.Drawing.Size(105, 19);
+			this.lan100MbpsLabel.TabIndex = 29;
+			this.lan100MbpsLabel.Text = "100 Mbps Mode";
 			// 
-			// ylrLabel
+			// lan1GbpsLabel
 			// 
-			this.ylrLabel.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.ylrLabel.Location = new System.Drawing.Point(369, 253);
-			this.ylrLabel.Name = "ylrLabel";
-			this.ylrLabel.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-			this.ylrLabel.Size = new System.Drawing.Size(123, 19);
-			this.ylrLabel.TabIndex = 30;
-			this.ylrLabel.Text = "1-Gbps Mode";
+			this.lan1GbpsLabel.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lan1GbpsLabel.Location = new System.Drawing.Point(369, 253);
+			this.lan1GbpsLabel.Name = "lan1GbpsLabel";
+			this.lan1GbpsLabel.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+			this.lan1GbpsLabel.Size = new System.Drawing.Size(123, 19);
+			this.lan1GbpsLabel.TabIndex = 30;
+			this.lan1GbpsLabel.Text = "1-Gbps Mode";
 			// 
 			// lanPortLabel
 			// 
@@ -163,29 +163,29 @@ namespace _485_Configuration_Application
 			this.lanDHCPStartLabel.TabIndex = 15;
 			this.lanDHCPStartLabel.Text = "DHCP Start";
 			// 
-			// YWButton
+			// lan1GbpsRadioButton
 			// 
-			this.YWButton.Anchor = System.Windows.Forms.AnchorStyles.Top;
-			this.YWButton.AutoSize = true;
-			this.YWButton.Location = new System.Drawing.Point(317, 250);
-			this.YWButton.Name = "YWButton";
-			this.YWButton.Size = new System.Drawing.Size(51, 23);
-			this.YWButton.TabIndex = 24;
-			this.YWButton.TabStop = true;
-			this.YWButton.UseVisualStyleBackColor = true;
-			this.YWButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.LRadio_MouseDown);
+			this.lan1GbpsRadioButton.Anchor = System.Windows.Forms.AnchorStyles.Top;
+			this.lan1GbpsRadioButton.AutoSize = true;
+			this.lan1GbpsRadioButton.Location = new System.Drawing.Point(317, 250);
+			this.lan1GbpsRadioButton.Name = "lan1GbpsRadioButton";
+			this.lan1GbpsRadioButton.Size = new System.Drawing.Size(51, 23);
+			this.lan1GbpsRadioButton.TabIndex = 24;
+			this.lan1GbpsRadioButton.TabStop = true;
+			this.lan1GbpsRadioButton.UseVisualStyleBackColor = true;
+			this.lan1GbpsRadioButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.LanSpeedRadio_MouseDown);
 			// 
-			// LWButton
+			// lan100MbpsRadioButton
 			// 
-			this.LWButton.Anchor = System.Windows.Forms.AnchorStyles.Top;
-			this.LWButton.AutoSize = true;
-			this.LWButton.Location = new System.Drawing.Point(189, 250);
-			this.LWButton.Name = "LWButton";
-			this.LWButton.Size = new System.Drawing.Size(50, 23);
-			this.LWButton.TabIndex = 25;
-			this.LWButton.TabStop = true;
-			this.LWButton.UseVisualStyleBackColor = true;
-			this.LWButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.LRadio_MouseDown);
+			this.lan100MbpsRadioButton.Anchor = System.Windows.Forms.AnchorStyles.Top;
+			this.lan100MbpsRadioButton.AutoSize = true;
+			this.lan100MbpsRadioButton.Location = new System.Drawing.Point(189, 250);
+			this.lan100MbpsRadioButton.Name = "lan100MbpsRadioButton";
+			this.lan100MbpsRadioButton.Size = new System.Drawing.Size(50, 23);
+			this.lan100MbpsRadioButton.TabIndex = 25;
+			this.lan100MbpsRadioButton.TabStop = true;
+			this.lan100MbpsRadioButton.UseVisualStyleBackColor = true;
+			this.lan100MbpsRadioButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.LanSpeedRadio_MouseDown);
 			// 
 			// activeCheck
 			// 
@@ -225,12 +225,12 @@ namespace _485_Configuration_Application
 			this.lanGroupBox.Controls.Add(this.lanIP0);
 			this.lanGroupBox.Controls.Add(this.activeCheck);
 			this.lanGroupBox.Controls.Add(this.lanPortLabel);
-			this.lanGroupBox.Controls.Add(this.LWButton);
-			this.lanGroupBox.Controls.Add(this.YWButton);
+			this.lanGroupBox.Controls.Add(this.lan100MbpsRadioButton);
+			this.lanGroupBox.Controls.Add(this.lan1GbpsRadioButton);
 			this.lanGroupBox.Controls.Add(this.lanSubnetLabel);
-			this.lanGroupBox.Controls.Add(this.ylrLabel);
+			this.lanGroupBox.Controls.Add(this.lan1GbpsLabel);
 			this.lanGroupBox.Controls.Add(this.lanGatewayLabel);
-			this.lanGroupBox.Controls.Add(this.lrLabel);
+			this.lanGroupBox.Controls.Add(this.lan100MbpsLabel);
 			this.lanGroupBox.Controls.Add(this.lanIPLabel);
 			this.lanGroupBox.Controls.Add(this.lanDHCPEndLabel);
 			this.lanGroupBox.Controls.Add(this.lanDHCPStartLabel);
@@ -593,16 +593,16 @@ namespace _485_Configuration_Application
 		#endregion
 
 		
-		private System.Windows.Forms.Label lrLabel;
-		private System.Windows.Forms.Label ylrLabel;
+		private System.Windows.Forms.Label lan100MbpsLabel;
+		private System.Windows.Forms.Label lan1GbpsLabel;
 		private System.Windows.Forms.Label lanPortLabel;
 		private System.Windows.Forms.Label lanSubnetLabel;
 		private System.Windows.Forms.Label lanGatewayLabel;
 		private System.Windows.Forms.Label lanIPLabel;
 		private System.Windows.Forms.Label lanDHCPEndLabel;
 		private System.Windows.Forms.Label lanDHCPStartLabel;
-		private System.Windows.Forms.RadioButton YWButton;
-		private System.Windows.Forms.RadioButton LWButton;
+		private System.Windows.Forms.RadioButton lan1GbpsRadioButton;
+		private System.Windows.Forms.RadioButton lan100MbpsRadioButton;
 		private System.Windows.Forms.CheckBox activeCheck;
 
 		private System.Windows.Forms.GroupBox lanGroupBox;

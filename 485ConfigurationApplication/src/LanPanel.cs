@@ -20,10 +20,10 @@ namespace _485_Configuration_Application
 		/// <summary>
 		/// As in LanguagePanel, a user's click sets the choice; setting Checked in code does not pass here.
 		/// </summary>
-		private void LRadio_MouseDown(object sender, MouseEventArgs e)
+		private void LanSpeedRadio_MouseDown(object sender, MouseEventArgs e)
 		{
-			LWButton.Checked = (sender == LWButton);
-			YWButton.Checked = (sender == YWButton);
+			lan100MbpsRadioButton.Checked = (sender == lan100MbpsRadioButton);
+			lan1GbpsRadioButton.Checked = (sender == lan1GbpsRadioButton);
 		}
 	}
 }
