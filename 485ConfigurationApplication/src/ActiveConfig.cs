@@ -61,8 +61,8 @@ namespace _485_Configuration_Application
 
         /* LDS2 Info - unit of measurement [translating this to a true-mm or a true-spm unit] 
          *               (not to be modified) */
-        public static int lds2MeasurementUnit = 0; /* 0 = mm, 1 = in, 2 = dots */
-        public static int lds2SpeedUnit = 0;       /* 0 = mm/s, 1 = in/s, 2 = inches/min */
+        public static int lds2MeasurementUnit = 0; /* an Enums.MeasurementUnit value */
+        public static int lds2SpeedUnit = 0;       /* an Enums.SpeedUnit value */
 
         /* Version stored on printer - value read over serial communication */
         public static string firmwareVersion;

@@ -399,7 +399,7 @@ namespace _485_Configuration_Application
             }
             // Runs even when the sender is not MeasurementUnitCombo, so the labels always follow
             // the combo's current index.
-            if (MeasurementUnitCombo.SelectedIndex == 0) {
+            if (MeasurementUnitCombo.SelectedIndex == (int)Enums.MeasurementUnit.INCHES) {
                 //(in)
                 measUnit1.Text = "(in)";
                 measUnit2.Text = "(in)";
@@ -429,7 +429,7 @@ namespace _485_Configuration_Application
                 SpeedUnitTicker.Value = (sender as ComboBox).SelectedIndex + 1;
                 ActiveConfig.lds2SpeedUnit = SpeedUnitCombo.SelectedIndex;
             }
-            if (SpeedUnitCombo.SelectedIndex == 0) {
+            if (SpeedUnitCombo.SelectedIndex == (int)Enums.SpeedUnit.IPS) {
                 //(ips)
                 speedLabel1.Text = "(ips)";
                 speedLabel2.Text = "(ips)";
@@ -521,7 +521,7 @@ namespace _485_Configuration_Application
         /// becomes 50.8 mm, and 50.8 mm converts back to 2 in.
         /// </summary>
         private void MeasurementUnitCombo_SelectionChangeCommitted(object sender, EventArgs e) {
-            if (MeasurementUnitCombo.SelectedIndex == 0) {
+            if (MeasurementUnitCombo.SelectedIndex == (int)Enums.MeasurementUnit.INCHES) {
                 //mm->in
                 mediaWidthTicker.Value = convertMMToInch(mediaWidthTicker.Value);
                 mediaHeightTicker.Value = convertMMToInch(mediaHeightTicker.Value);
@@ -546,13 +546,11 @@ namespace _485_Configuration_Application
         }
 
         private decimal convertInchToMM(decimal inch) {
-            decimal mm = inch * (decimal)25.4;
-            return mm;
+            return inch * 25.4m;
         }
 
         private decimal convertMMToInch(decimal mm) {
-            decimal inch = mm / (decimal)25.4;
-            return inch;
+            return mm / 25.4m;
         }
 
         /// <summary>
@@ -560,7 +558,7 @@ namespace _485_Configuration_Application
         /// Example: 10 ips becomes 25.4 cm/s.
         /// </summary>
         private void SpeedUnitCombo_SelectionChangeCommitted(object sender, EventArgs e) {
-            if (SpeedUnitCombo.SelectedIndex == 0) {
+            if (SpeedUnitCombo.SelectedIndex == (int)Enums.SpeedUnit.IPS) {
                 //cm/s->in/s
                 lds2PrintSpeedTicker.Value = convertCMSToIPS(lds2PrintSpeedTicker.Value);
                 AdvSpeedTicker.Value = convertCMSToIPS(AdvSpeedTicker.Value);
@@ -586,13 +584,11 @@ namespace _485_Configuration_Application
         }
 
         private decimal convertIPSToCMPS(decimal ips) {
-            decimal cmps = ips * (decimal)2.54;
-            return cmps;
+            return ips * 2.54m;
         }
 
         private decimal convertCMSToIPS(decimal cmps) {
-            decimal ips = cmps / (decimal)2.54; ;
-            return ips;
+            return cmps / 2.54m;
         }
 
         protected override void Dispose(bool disposing) {

@@ -171,9 +171,9 @@ namespace _485_Configuration_Application
             // Any unit other than INCHES is treated as millimetres. For example, at 300 dots per
             // inch, 1200 dots shows as 4.00.
             if (ActiveConfig.lds2MeasurementUnit == (int)Enums.MeasurementUnit.INCHES)
-                Control.Value = (decimal)(param / CalculateDotsInches.DPI);
+                Control.Value = param / CalculateDotsInches.DPI;
             else
-                Control.Value = (decimal)(param / CalculateDotsInches.DPmm);
+                Control.Value = param / CalculateDotsInches.DPmm;
         }
 
         /// <summary>
@@ -184,9 +184,9 @@ namespace _485_Configuration_Application
             // Inverse of mapDotToMeasUnit. A length past the 65535 dot maximum is stored as the
             // maximum.
             if (ActiveConfig.lds2MeasurementUnit == (int)Enums.MeasurementUnit.INCHES)
-                LoopLengthTicker_Dots.Value = Math.Min(LoopLengthTicker.Value * (decimal)CalculateDotsInches.DPI, LoopLengthTicker_Dots.Maximum);
+                LoopLengthTicker_Dots.Value = Math.Min(LoopLengthTicker.Value * CalculateDotsInches.DPI, LoopLengthTicker_Dots.Maximum);
             else
-                LoopLengthTicker_Dots.Value = Math.Min(LoopLengthTicker.Value * (decimal)CalculateDotsInches.DPmm, LoopLengthTicker_Dots.Maximum);
+                LoopLengthTicker_Dots.Value = Math.Min(LoopLengthTicker.Value * CalculateDotsInches.DPmm, LoopLengthTicker_Dots.Maximum);
         }
         #endregion
 
